@@ -13,7 +13,6 @@ using log4net;
 using log4net.Layout;
 using log4net.Appender;
 using log4net.Repository.Hierarchy;
-using BulbLib;
 using TBENUInterfaceLib;
 using T1Functions;
 

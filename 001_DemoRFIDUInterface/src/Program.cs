@@ -11,6 +11,7 @@ namespace Demo_RFID_UInterface
         [STAThread]
         static void Main()
         {
+            log4net.Config.XmlConfigurator.Configure();
             Application.EnableVisualStyles();
             // Must run before any window is created, otherwise Windows Forms throws
             // InvalidOperationException.

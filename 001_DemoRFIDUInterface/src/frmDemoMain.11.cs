@@ -321,8 +321,8 @@ namespace Demo_RFID_UInterface {
                                 logCount[channel] = 0;
                                 // DXP is off for options 0 and 1 and on for every other index.
                                 // That includes -1, when nothing is selected.
-                                if (cmbDXPOption1.SelectedIndex == 0 ||
-                                    cmbDXPOption1.SelectedIndex == 1)
+                                if (cmbDXPOption0.SelectedIndex == 0 ||
+                                    cmbDXPOption0.SelectedIndex == 1)
                                 {
                                     chkDXP[channel] = false;
                                 }
@@ -704,11 +704,12 @@ namespace Demo_RFID_UInterface {
             }
             else
             {
+                int ch = Convert.ToInt32(((Control)sender).Name.Substring("btnBusTP_".Length));
                 bool fflg = false;
                 foreach (Form f in Application.OpenForms)
                 {
                     // The channel 1 lookup uses the same exact-title match as channel 0.
-                    if (f.Name == "frmBusTP" && f.Text == "Bus Mode - TP Channel : 1")
+                    if (f.Name == "frmBusTP" && f.Text == "Bus Mode - TP Channel : " + ch)
                     {
                         fflg = true;
                         f.Show();
@@ -719,10 +720,10 @@ namespace Demo_RFID_UInterface {
 
                 if (fflg == false)
                 {
-                    FormBusTP[1] = new frmBusTP(1);
-                    FormBusTP[1].Show();
+                    FormBusTP[ch] = new frmBusTP(ch);
+                    FormBusTP[ch].Show();
 
-                    sendMessage(1, tbens2.inputParameters[1].HeadsTagInDetection);
+                    sendMessage(ch, tbens2.inputParameters[ch].HeadsTagInDetection);
                 }
             }
         }
@@ -783,7 +784,7 @@ namespace Demo_RFID_UInterface {
 
         private void tabMenu3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabMenu2.Visible && tabMenu3.SelectedTab == tpControl3) //図3Sensの表示
+            if (tabMenu3.Visible && tabMenu3.SelectedTab == tpControl3) //図3Sensの表示
             {
                 this.Invoke((MethodInvoker)(() => //スレッドセーフ
                 {
@@ -947,6 +948,26 @@ namespace Demo_RFID_UInterface {
                     btnAutoRead2.Enabled = true;
                     btnAutoWrite2.Enabled = true;
                     btnAutoInventory2.Enabled = true;
+                    autoLogFlag[channel] = false;
+                }
+            }
+            else if (sender == timerStop_3)
+            {
+                channel = 3;
+                timerStop_3.Stop();
+                if (!dataQueue.IsEmpty)
+                {
+                    timerStop_3.Start();
+                }
+                else
+                {
+                    btnDirectIdle_3.Enabled = true;
+                    btnDirectSubmit_3.Enabled = true;
+                    btnDirectReset_3.Enabled = true;
+                    enableDirectCommand();
+                    btnAutoRead3.Enabled = true;
+                    btnAutoWrite3.Enabled = true;
+                    btnAutoInventory3.Enabled = true;
                     autoLogFlag[channel] = false;
                 }
             }

@@ -773,7 +773,7 @@ namespace Demo_RFID_UInterface {
 
 
 			// The queue is created before startLogService.
-			this.dataQueue = new ConcurrentQueue<InputParameter>();
+			dataQueue = new ConcurrentQueue<InputParameter>();
 
 			this.startLogService();
 			log.Info("Program loaded.");

@@ -4,7 +4,6 @@ using TBENUInterfaceLib;
 using log4net;
 using Bulb;
 
-using T1UtilityFunctions;
 
 namespace Demo_RFID_UInterface {
   public partial class frmDemoMain : Form {

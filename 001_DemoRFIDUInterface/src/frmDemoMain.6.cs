@@ -6,14 +6,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Reflection;
-using TBENUInterface;
 using T1Functions;
 using Bulb;
 using log4net;
 using log4net.Config;
 using log4net.Appender;
 using log4net.Repository;
-using ModbusTCP;
 using System.Reflection.Emit;
 using System.Security.Principal;
 #endregion

@@ -77,7 +77,7 @@ namespace Demo_RFID_UInterface
                     // A false return means the command was not accepted. Nothing after this point
                     // runs in that case, so remembered settings and the record table keep their
                     // previous state.
-                    if (!tbens2.writeOutparameters(channel, ref code, ref msg))
+                    if (!tbens2.writeOutparameters(channel, out code, out msg))
                     {
                         // The failure is logged here with its code. It is logged a second time by
                         // the catch below with the exception.
@@ -221,7 +221,7 @@ namespace Demo_RFID_UInterface
                     string msg = "";
                     // On failure the settings and the record table for channel 1 are left
                     // unchanged.
-                    if (!tbens2.writeOutparameters(channel, ref code, ref msg))
+                    if (!tbens2.writeOutparameters(channel, out code, out msg))
                     {
                         log.InfoCommand("[Command Error] Channel : " + channel + "; Command : " + cmbCommand_1.Text + "; Loop Count : " + numLoop_1.Value + "; Error Code : " + code + "; Message : " + msg);
 
@@ -346,7 +346,7 @@ namespace Demo_RFID_UInterface
                     ushort code = 0;
                     string msg = "";
                     // On failure nothing below is saved or recorded for channel 2.
-                    if (!tbens2.writeOutparameters(channel, ref code, ref msg))
+                    if (!tbens2.writeOutparameters(channel, out code, out msg))
                     {
                         log.InfoCommand("[Command Error] Channel : " + channel + "; Command : " + cmbCommand_2.Text + "; Loop Count : " + numLoop_2.Value + "; Error Code : " + code + "; Message : " + msg);
 
@@ -470,7 +470,7 @@ namespace Demo_RFID_UInterface
                     ushort code = 0;
                     string msg = "";
                     // On failure nothing below is saved or recorded for channel 3.
-                    if (!tbens2.writeOutparameters(channel, ref code, ref msg))
+                    if (!tbens2.writeOutparameters(channel, out code, out msg))
                     {
                         log.InfoCommand("[Command Error] Channel : " + channel + "; Command : " + cmbCommand_3.Text + "; Loop Count : " + numLoop_3.Value + "; Error Code : " + code + "; Message : " + msg);
 

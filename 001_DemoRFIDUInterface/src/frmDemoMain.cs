@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Globalization;
 using System.Resources;
 
-using Functions;
 using TBENUInterfaceLib;
 
 namespace Demo_RFID_UInterface

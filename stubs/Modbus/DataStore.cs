@@ -1,0 +1,52 @@
+// Stand-in for the NModbus4 package (not served here): own code. The register store that the
+// Modbus TCP slave of the device stand-in answers from.
+using System;
+
+namespace Modbus.Data
+{
+    public delegate void RegistersWrittenHandler(ushort startAddress, int count);
+
+    /// <summary>
+    /// 65536 register words, one store for holding and input registers alike. Every access takes
+    /// SyncRoot; RegistersWritten is raised after a write while SyncRoot is still held.
+    /// </summary>
+    public class DataStore
+    {
+        public const int Size = 65536;
+
+        private readonly ushort[] registers = new ushort[Size];
+
+        public object SyncRoot { get; } = new object();
+
+        public event RegistersWrittenHandler RegistersWritten;
+
+        public ushort[] Read(ushort startAddress, int count)
+        {
+            CheckRange(startAddress, count);
+            lock (SyncRoot)
+            {
+                ushort[] values = new ushort[count];
+                Array.Copy(registers, startAddress, values, 0, count);
+                return values;
+            }
+        }
+
+        public void Write(ushort startAddress, ushort[] values)
+        {
+            CheckRange(startAddress, values.Length);
+            lock (SyncRoot)
+            {
+                Array.Copy(values, 0, registers, startAddress, values.Length);
+                RegistersWritten?.Invoke(startAddress, values.Length);
+            }
+        }
+
+        private static void CheckRange(int startAddress, int count)
+        {
+            if (count < 0 || startAddress + count > Size)
+            {
+                throw new ArgumentOutOfRangeException("count", "Registers past the end of the store");
+            }
+        }
+    }
+}
