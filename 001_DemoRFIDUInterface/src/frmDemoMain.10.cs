@@ -62,7 +62,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_0.Value = Convert.ToDecimal( strcollect[1]);
                             }
-                            cmbMemoryArea_0.SelectedValue = Convert.ToByte(strcollect[2]);
+                            cmbMemoryArea_0.SelectedValue = Convert.ToUInt16(strcollect[2]);
                             numStartAddr_0.Value = Convert.ToDecimal(strcollect[3]);
                             numCmdLen_0.Value = Convert.ToDecimal(strcollect[4]);
                             numUIDLen_0.Value = Convert.ToDecimal(strcollect[5]);
@@ -82,7 +82,7 @@ namespace Demo_RFID_UInterface
                     {
                         // Without the option checked, only the command is forced to WriteData.
                         // Every other field keeps whatever the user entered.
-                        cmbCommand_0.SelectedValue = COMMAND_CODE.WriteData;// 4
+                        cmbCommand_0.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
                     }
                     if (sender == btnDirectWrite_0)
                     {
@@ -184,7 +184,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_1.Value = Convert.ToDecimal(strcollect[1]);
                             }
-                            cmbMemoryArea_1.SelectedValue = Convert.ToByte(strcollect[2]);
+                            cmbMemoryArea_1.SelectedValue = Convert.ToUInt16(strcollect[2]);
                             numStartAddr_1.Value = Convert.ToDecimal(strcollect[3]);
                             numCmdLen_1.Value = Convert.ToDecimal(strcollect[4]);
                             numUIDLen_1.Value = Convert.ToDecimal(strcollect[5]);
@@ -200,7 +200,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = COMMAND_CODE.WriteData;// 4
+                        cmbCommand_1.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
                     }
                     if (sender == btnDirectWrite_1)
                     {
@@ -284,7 +284,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_2.Value = Convert.ToDecimal(strcollect[1]);
                             }
-                            cmbMemoryArea_2.SelectedValue = Convert.ToByte(strcollect[2]);
+                            cmbMemoryArea_2.SelectedValue = Convert.ToUInt16(strcollect[2]);
                             numStartAddr_2.Value = Convert.ToDecimal(strcollect[3]);
                             numCmdLen_2.Value = Convert.ToDecimal(strcollect[4]);
                             numUIDLen_2.Value = Convert.ToDecimal(strcollect[5]);
@@ -300,7 +300,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = COMMAND_CODE.WriteData;// 4
+                        cmbCommand_2.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
                     }
                     if (sender == btnDirectWrite_2)
                     {
@@ -384,7 +384,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_3.Value = Convert.ToDecimal(strcollect[1]);
                             }
-                            cmbMemoryArea_3.SelectedValue = Convert.ToByte(strcollect[2]);
+                            cmbMemoryArea_3.SelectedValue = Convert.ToUInt16(strcollect[2]);
                             numStartAddr_3.Value = Convert.ToDecimal(strcollect[3]);
                             numCmdLen_3.Value = Convert.ToDecimal(strcollect[4]);
                             numUIDLen_3.Value = Convert.ToDecimal(strcollect[5]);
@@ -400,7 +400,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = COMMAND_CODE.WriteData;// 4
+                        cmbCommand_3.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
                     }
                     if (sender == btnDirectWrite_3)
                     {

@@ -61,7 +61,7 @@ namespace Demo_RFID_UInterface {
                                 // match it.
                                 numLoop_0.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_0.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_0.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_0.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_0.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_0.Value = Convert.ToDecimal(sc[5]);
@@ -82,7 +82,7 @@ namespace Demo_RFID_UInterface {
                     {
                         // With the option unchecked, only the command is switched to INVENTORY.
                         // Every other parameter keeps whatever is currently on screen.
-                        cmbCommand_0.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_0.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                 }
                 else if (channel == 1)
@@ -103,7 +103,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_1.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_1.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_1.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_1.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_1.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_1.Value = Convert.ToDecimal(sc[5]);
@@ -120,7 +120,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_1.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                 }
                 else if (channel == 2)
@@ -139,7 +139,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_2.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_2.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_2.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_2.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_2.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_2.Value = Convert.ToDecimal(sc[5]);
@@ -156,7 +156,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_2.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                 }
                 else if (channel == 3)
@@ -175,7 +175,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_3.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_3.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_3.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_3.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_3.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_3.Value = Convert.ToDecimal(sc[5]);
@@ -192,7 +192,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_3.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                 }
                 // Reached only after the channel's controls are filled and no setting error was
@@ -236,7 +236,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_0.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_0.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_0.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_0.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_0.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_0.Value = Convert.ToDecimal(sc[5]);
@@ -253,7 +253,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_0.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_0.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                     // The direct button sends at once. The auto button never sends from this
                     // handler; it only arms or disarms the repeat state.
@@ -368,7 +368,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_1.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_1.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_1.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_1.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_1.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_1.Value = Convert.ToDecimal(sc[5]);
@@ -385,7 +385,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_1.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                     if (sender == btnDirectInventory_1)
                     {
@@ -473,7 +473,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_2.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_2.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_2.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_2.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_2.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_2.Value = Convert.ToDecimal(sc[5]);
@@ -490,7 +490,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_2.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                     if (sender == btnDirectInventory_2)
                     {
@@ -578,7 +578,7 @@ namespace Demo_RFID_UInterface {
                             {
                                 numLoop_3.Value = Convert.ToDecimal(sc[1]);
                             }
-                            cmbMemoryArea_3.SelectedValue = Convert.ToByte(sc[2]);
+                            cmbMemoryArea_3.SelectedValue = Convert.ToUInt16(sc[2]);
                             numStartAddr_3.Value = Convert.ToDecimal(sc[3]);
                             numCmdLen_3.Value = Convert.ToDecimal(sc[4]);
                             numUIDLen_3.Value = Convert.ToDecimal(sc[5]);
@@ -595,7 +595,7 @@ namespace Demo_RFID_UInterface {
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
+                        cmbCommand_3.SelectedValue = (UInt16)TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY;
                     }
                     if (sender == btnDirectInventory_3)
                     {

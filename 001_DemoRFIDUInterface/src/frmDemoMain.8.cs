@@ -246,28 +246,28 @@ namespace Demo_RFID_UInterface
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_0.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                     }));
                 }
                 else if (channel == 1)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_1.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                     }));
                 }
                 else if (channel == 2)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_2.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                     }));
                 }
                 else if (channel == 3)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_3.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                     }));
                 }
 
@@ -294,22 +294,22 @@ namespace Demo_RFID_UInterface
                 if (sender == btnDirectIdle_0)
                 {
                     channel = 0;
-                    cmbCommand_0.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                 }
                 else if (sender == btnDirectIdle_1)
                 {
                     channel = 1;
-                    cmbCommand_1.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                 }
                 else if (sender == btnDirectIdle_2)
                 {
                     channel = 2;
-                    cmbCommand_2.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                 }
                 else if (sender == btnDirectIdle_3)
                 {
                     channel = 3;
-                    cmbCommand_3.SelectedValue = Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
                 }
 
 
@@ -365,7 +365,7 @@ namespace Demo_RFID_UInterface
                                     // changed.
                                     numLoop_0.Value = Convert.ToDecimal(sc[1]);
                                 }
-                                cmbMemoryArea_0.SelectedValue = Convert.ToByte(sc[2]);
+                                cmbMemoryArea_0.SelectedValue = Convert.ToUInt16(sc[2]);
                                 numStartAddr_0.Value = Convert.ToDecimal(sc[3]);
                                 numCmdLen_0.Value = Convert.ToDecimal(sc[4]);
                                 numUIDLen_0.Value = Convert.ToDecimal(sc[5]);
@@ -383,7 +383,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_0.SelectedValue = Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
                     }
                 }
                 else if (channel == 1)
@@ -404,7 +404,7 @@ namespace Demo_RFID_UInterface
                                 {
                                     numLoop_1.Value = Convert.ToDecimal(sc[1]);
                                 }
-                                cmbMemoryArea_1.SelectedValue = Convert.ToByte(sc[2]);
+                                cmbMemoryArea_1.SelectedValue = Convert.ToUInt16(sc[2]);
                                 numStartAddr_1.Value = Convert.ToDecimal(sc[3]);
                                 numCmdLen_1.Value = Convert.ToDecimal(sc[4]);
                                 numUIDLen_1.Value = Convert.ToDecimal(sc[5]);
@@ -421,7 +421,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
                     }
                 }
                 else if (channel == 2)
@@ -442,7 +442,7 @@ namespace Demo_RFID_UInterface
                                 {
                                     numLoop_2.Value = Convert.ToDecimal(sc[1]);
                                 }
-                                cmbMemoryArea_2.SelectedValue = Convert.ToByte(sc[2]);
+                                cmbMemoryArea_2.SelectedValue = Convert.ToUInt16(sc[2]);
                                 numStartAddr_2.Value = Convert.ToDecimal(sc[3]);
                                 numCmdLen_2.Value = Convert.ToDecimal(sc[4]);
                                 numUIDLen_2.Value = Convert.ToDecimal(sc[5]);
@@ -459,7 +459,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
                     }
                 }
                 else if (channel == 3)
@@ -480,7 +480,7 @@ namespace Demo_RFID_UInterface
                                 {
                                     numLoop_3.Value = Convert.ToDecimal(sc[1]);
                                 }
-                                cmbMemoryArea_3.SelectedValue = Convert.ToByte(sc[2]);
+                                cmbMemoryArea_3.SelectedValue = Convert.ToUInt16(sc[2]);
                                 numStartAddr_3.Value = Convert.ToDecimal(sc[3]);
                                 numCmdLen_3.Value = Convert.ToDecimal(sc[4]);
                                 numUIDLen_3.Value = Convert.ToDecimal(sc[5]);
@@ -497,7 +497,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
                     }
                 }
 

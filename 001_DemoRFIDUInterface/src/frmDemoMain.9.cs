@@ -50,7 +50,7 @@ namespace Demo_RFID_UInterface
                             }
                             // The memory area entry is converted to a byte, so a stored value
                             // above 255 throws OverflowException here.
-                            cmbMemoryArea_0.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_0.SelectedValue = (Convert.ToUInt16(collection[2]));
                             // Each NumericUpDown assignment throws ArgumentOutOfRangeException
                             // when the preset value lies outside that control's Minimum and
                             // Maximum.
@@ -73,7 +73,7 @@ namespace Demo_RFID_UInterface
                     {
                         // Without the preset option, only the command changes. The other
                         // parameters stay as the operator last entered them.
-                        cmbCommand_0.SelectedValue = Enum_UIF.COMMAND_CODE.READ;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
 
                     if (sender == btnDirectRead_0)
@@ -189,7 +189,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_1.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_1.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_1.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_1.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_1.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_1.Value = Convert.ToDecimal(collection[5]);
@@ -205,7 +205,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = Enum_UIF.COMMAND_CODE.READ;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
 
                     if (sender == btnDirectRead_1)
@@ -297,7 +297,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_2.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_2.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_2.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_2.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_2.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_2.Value = Convert.ToDecimal(collection[5]);
@@ -313,7 +313,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = Enum_UIF.COMMAND_CODE.READ;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
 
                     if (sender == btnDirectRead_2)
@@ -405,7 +405,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_3.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_3.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_3.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_3.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_3.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_3.Value = Convert.ToDecimal(collection[5]);
@@ -421,7 +421,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = Enum_UIF.COMMAND_CODE.READ;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
 
                     if (sender == btnDirectRead_3)
@@ -517,22 +517,22 @@ namespace Demo_RFID_UInterface
                 if (sender == btnDirectReset_0)
                 {
                     channel = 0;
-                    cmbCommand_0.SelectedValue = Enum_UIF.CONTROL_CODE.RESET;
+                    cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.CONTROL_CODE.RESET;
                 }
                 else if (sender == btnDirectReset_1)
                 {
                     channel = 1;
-                    cmbCommand_1.SelectedValue = Enum_UIF.CONTROL_CODE.RESET;
+                    cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.CONTROL_CODE.RESET;
                 }
                 else if (sender == btnDirectReset_2)
                 {
                     channel = 2;
-                    cmbCommand_2.SelectedValue = Enum_UIF.CONTROL_CODE.RESET;
+                    cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.CONTROL_CODE.RESET;
                 }
                 else if (sender == btnDirectReset_3)
                 {
                     channel = 3;
-                    cmbCommand_3.SelectedValue = Enum_UIF.CONTROL_CODE.RESET;
+                    cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.CONTROL_CODE.RESET;
                 }
 
                 sendWriteSummit(channel);
@@ -578,7 +578,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_0.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_0.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_0.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_0.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_0.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_0.Value = Convert.ToDecimal(collection[5]);
@@ -596,7 +596,7 @@ namespace Demo_RFID_UInterface
                     {
                         // Without the preset option, only the command changes to WRITE. The other
                         // parameters keep their current values.
-                        cmbCommand_0.SelectedValue = Enum_UIF.COMMAND_CODE.WRITE;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.WRITE;
                     }
                 }
                 else if (channel == 1)
@@ -615,7 +615,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_1.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_1.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_1.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_1.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_1.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_1.Value = Convert.ToDecimal(collection[5]);
@@ -632,7 +632,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = Enum_UIF.COMMAND_CODE.WRITE;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.WRITE;
                     }
                 }
                 else if (channel == 2)
@@ -651,7 +651,7 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_2.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            cmbMemoryArea_2.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_2.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_2.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_2.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_2.Value = Convert.ToDecimal(collection[5]);
@@ -667,7 +667,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = Enum_UIF.COMMAND_CODE.WRITE;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.WRITE;
                     }
                 }
                 else if (channel == 3)
@@ -687,7 +687,7 @@ namespace Demo_RFID_UInterface
                                 numLoop_3.Value = (Convert.ToDecimal(collection[1]));
 
                             }
-                            cmbMemoryArea_3.SelectedValue = (Convert.ToByte(collection[2]));
+                            cmbMemoryArea_3.SelectedValue = (Convert.ToUInt16(collection[2]));
                             numStartAddr_3.Value = Convert.ToDecimal(collection[3]);
                             numCmdLen_3.Value = Convert.ToDecimal(collection[4]);
                             numUIDLen_3.Value = Convert.ToDecimal(collection[5]);
@@ -703,7 +703,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = Enum_UIF.COMMAND_CODE.WRITE;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.WRITE;
                     }
                 }
 
