@@ -732,7 +732,7 @@ namespace Demo_RFID_UInterface {
         {
             // Channels whose window was never opened have a null entry and are skipped without
             // error.
-            if(FormBusTP[channel] != null)
+            if(FormBusTP[channel] != null && !FormBusTP[channel].IsDisposed)
             {
                 FormBusTP[channel].writeMessage(message);
             }

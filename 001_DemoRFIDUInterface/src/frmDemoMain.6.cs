@@ -401,6 +401,7 @@ namespace Demo_RFID_UInterface
             cmbCommand.ValueMember = "Code";
             cmbCommand.DisplayMember = "Name";
             cmbCommand.DataSource = dtCommand;
+            cmbCommand.SelectedIndex = 0;
         }
         #endregion
 

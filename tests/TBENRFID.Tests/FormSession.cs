@@ -122,9 +122,11 @@ namespace TBENRFID.Tests
 
         public void Dispose()
         {
-            if (Form.Controls.Find("btnConnectCommand", true)[0].Tag.ToString() == "btnDisconnect")
+            if (!Form.IsDisposed && Form.Controls.Find("btnConnectCommand", true)[0].Tag.ToString() == "btnDisconnect")
                 Press("btnConnectCommand");
             TBENUInterface.GetInstance().disconnectDevice();
+            // The record writer drains a static queue; a closed window's writer would take the next window's records.
+            Form.stopLogService();
             Form.Close();
             Form.Dispose();
             dialogTimer.Stop();
