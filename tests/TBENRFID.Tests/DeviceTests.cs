@@ -42,16 +42,6 @@ namespace TBENRFID.Tests
             tben.initializeConfig();
         }
 
-        private static void WaitFor(Func<bool> condition, string what)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!condition() && DateTime.Now < end)
-            {
-                Thread.Sleep(20);
-            }
-            Assert.True(condition(), "timed out waiting for " + what);
-        }
-
         /// <summary>
         /// Sends a command as the program does (next loop counter) and waits for the polled answer
         /// carrying that loop counter.
@@ -133,7 +123,7 @@ namespace TBENRFID.Tests
 
             // Another master writes an Idle command with loop counter 9 into channel 1's output block.
             device.Store.Write(0x800 + 76, new ushort[] { 0x0000, 9 });
-            WaitFor(() => input.LoopCounter == 9 && input.TagInDetection && input.TagCounter == 1, "polled answer");
+            FormSession.WaitFor(() => input.LoopCounter == 9 && input.TagInDetection && input.TagCounter == 1, "polled answer");
             Assert.True(events > 0);
 
             tben.disconnectDevice();
@@ -232,14 +222,14 @@ namespace TBENRFID.Tests
             {
                 dxp.OUT_DXP9 = true;
             }
-            WaitFor(() => dxp.DXP_IN[1], "DXP input on");
+            FormSession.WaitFor(() => dxp.DXP_IN[1], "DXP input on");
             Assert.Equal(s2, dxp.IN_DXP5);
             Assert.Equal(!s2, dxp.IN_DXP9);
             Assert.False(dxp.DXP_IN[0]);
 
             dxp.OUT_DXP5 = false;
             dxp.OUT_DXP9 = false;
-            WaitFor(() => !dxp.DXP_IN[1], "DXP input off");
+            FormSession.WaitFor(() => !dxp.DXP_IN[1], "DXP input off");
         }
     }
 }

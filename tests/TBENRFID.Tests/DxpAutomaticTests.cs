@@ -8,15 +8,6 @@ namespace TBENRFID.Tests
 {
     public class DxpAutomaticTests
     {
-        // Brings the control's pages to the front, as a user does before clicking it, and clicks.
-        private static void Click(FormSession s, string name)
-        {
-            for (Control c = s.Get<Control>(name); c.Parent != null; c = c.Parent)
-                if (c is TabPage)
-                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            s.Press(name);
-        }
-
         private static string Text(FormSession s, string name)
         {
             return s.Get<Control>(name).Text;
@@ -39,7 +30,7 @@ namespace TBENRFID.Tests
                 foreach (int i in new[] { first, first, first, last })
                 {
                     bool on = !s.Get<LedBulb>("ledOUTDXP" + i + set).On;
-                    Click(s, "ledOUTDXP" + i + set);
+                    s.Press("ledOUTDXP" + i + set);
                     WaitLamp(s, "ledINDXP" + i + set, on);
                 }
                 FormSession.WaitFor(() => Text(s, "lblCountIN" + last) == "1", "count of the last input");
@@ -47,12 +38,12 @@ namespace TBENRFID.Tests
                 Assert.True(s.Get<LedBulb>("ledINDXP" + first + set).On);
 
                 // A click on an input lamp switches nothing.
-                Click(s, "ledINDXP" + (first + 1) + set);
+                s.Press("ledINDXP" + (first + 1) + set);
                 FormSession.Pump(500);
                 Assert.False(s.Get<LedBulb>("ledINDXP" + (first + 1) + set).On);
                 Assert.Equal("0", Text(s, "lblCountIN" + (first + 1)));
 
-                Click(s, "btnResetDXPCount_" + (first == 4 ? 4 : 8));
+                s.Press("btnResetDXPCount_" + (first == 4 ? 4 : 8));
                 Assert.All(counters, c => Assert.Equal("0", Text(s, c)));
                 Assert.True(s.Get<LedBulb>("ledINDXP" + last + set).On);
 
@@ -70,13 +61,13 @@ namespace TBENRFID.Tests
         {
             s.Get<ComboBox>("cmbCommand_" + ch).SelectedValue = code;
             s.Get<NumericUpDown>("numCmdLen_" + ch).Value = 4;
-            Click(s, "btnDirectSubmit_" + ch);
+            s.Press("btnDirectSubmit_" + ch);
             FormSession.WaitFor(() => Text(s, "lblResponse_" + ch).StartsWith("(0x000" + code + ")"), "answer " + code);
         }
 
         private static void Idle(FormSession s, int ch)
         {
-            Click(s, "btnDirectIdle_" + ch);
+            s.Press("btnDirectIdle_" + ch);
             FormSession.WaitFor(() => Text(s, "lblResponse_" + ch).StartsWith("(0x0000)"), "idle answer");
         }
 
@@ -99,20 +90,20 @@ namespace TBENRFID.Tests
                 Assert.True(s.Get<Button>(auto).Enabled);
 
                 // Started without an Idle answer first: only the message.
-                Click(s, auto);
+                s.Press(auto);
                 FormSession.WaitFor(() => s.Dialogs.Count == 1, "message");
                 Assert.Contains("Send Idle first", s.Dialogs[0]);
                 Assert.Equal(kind, Text(s, auto));
 
                 Idle(s, ch);
-                Click(s, auto);
+                s.Press(auto);
                 Assert.Equal(new[] { "Start automatic repeat?" }, s.Dialogs.Skip(1));
                 Assert.Equal("Stop", Text(s, auto));
                 Assert.False(s.Get<Button>("btnDirectIdle_" + ch).Enabled);
                 FormSession.WaitFor(() => Count(s, ch) >= 4, "four commands");
                 Assert.Equal("0", Text(s, "lblCountDXP_" + ch));
 
-                Click(s, auto);
+                s.Press(auto);
                 Assert.Equal(kind, Text(s, auto));
                 FormSession.WaitFor(() => s.Get<Button>("btnDirectIdle_" + ch).Enabled, "buttons back");
                 int stopped = Count(s, ch);
@@ -129,7 +120,7 @@ namespace TBENRFID.Tests
             s.Get<CheckBox>("chk_Trig_DXP_0").Checked = dxp;
             s.Get<CheckBox>("chkOnce_0").Checked = once;
             Idle(s, 0);
-            Click(s, "btnAutoInventory0");
+            s.Press("btnAutoInventory0");
             Assert.Equal("Stop", Text(s, "btnAutoInventory0"));
         }
 
@@ -137,14 +128,14 @@ namespace TBENRFID.Tests
         private static int Step(FormSession s, bool switchLamp)
         {
             if (switchLamp)
-                Click(s, "ledOUTDXP5_0");
+                s.Press("ledOUTDXP5_0");
             FormSession.Pump(1000);
             return Count(s, 0);
         }
 
         private static void Stop(FormSession s)
         {
-            Click(s, "btnAutoInventory0");
+            s.Press("btnAutoInventory0");
             FormSession.WaitFor(() => s.Get<Button>("btnDirectIdle_0").Enabled, "buttons back");
         }
 

@@ -56,11 +56,15 @@ namespace TBENRFID.Tests
         }
 
         /// <summary>
-        /// Clicks a button, or raises Click on any other control (a lamp).
+        /// Brings the control's pages to the front, as a user does (mono ignores a click on a hidden
+        /// button), then clicks a button, or raises Click on any other control (a lamp).
         /// </summary>
         public void Press(string name)
         {
             Control c = Get<Control>(name);
+            for (Control p = c; p.Parent != null; p = p.Parent)
+                if (p is TabPage)
+                    ((TabControl)p.Parent).SelectedTab = (TabPage)p;
             if (c is Button)
                 ((Button)c).PerformClick();
             else
