@@ -123,8 +123,7 @@ namespace TBENRFID.Tests
 
             // Another master writes an Idle command with loop counter 9 into channel 1's output block.
             device.Store.Write(0x800 + 76, new ushort[] { 0x0000, 9 });
-            FormSession.WaitFor(() => input.LoopCounter == 9 && input.TagInDetection && input.TagCounter == 1, "polled answer");
-            Assert.True(events > 0);
+            FormSession.WaitFor(() => events > 0 && input.LoopCounter == 9 && input.TagInDetection && input.TagCounter == 1, "polled answer");
 
             tben.disconnectDevice();
             Assert.False(tben.isConnected);
