@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -38,7 +39,16 @@ namespace TBENRFID.Tests
             }
             if (resetSettings)
             {
-                Settings.Default.Reset();
+                // Mono's Reset saves the values held before it, so each one is given its default.
+                Settings.Default.Reload();
+                foreach (SettingsProperty p in Settings.Default.Properties)
+                {
+                    object loaded = Settings.Default[p.Name];
+                    SettingsPropertyValue v = Settings.Default.PropertyValues[p.Name];
+                    v.SerializedValue = p.DefaultValue;
+                    v.Deserialized = false;
+                }
+                Settings.Default.Save();
             }
             dialogTimer.Interval = 100;
             dialogTimer.Tick += (s, e) => AnswerDialogs();
