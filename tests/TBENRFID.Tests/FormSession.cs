@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -39,15 +38,10 @@ namespace TBENRFID.Tests
             }
             if (resetSettings)
             {
-                // Mono's Reset saves the values held before it, so each one is given its default.
-                Settings.Default.Reload();
-                foreach (SettingsProperty p in Settings.Default.Properties)
-                {
-                    object loaded = Settings.Default[p.Name];
-                    SettingsPropertyValue v = Settings.Default.PropertyValues[p.Name];
-                    v.SerializedValue = p.DefaultValue;
-                    v.Deserialized = false;
-                }
+                // Under mono, Reset reaches only the values already loaded, and the form reloads
+                // the saved file.
+                int loaded = Settings.Default.CycleTime;
+                Settings.Default.Reset();
                 Settings.Default.Save();
             }
             dialogTimer.Interval = 100;
