@@ -22,7 +22,6 @@ namespace Modbus.Data
 
         public ushort[] Read(ushort startAddress, int count)
         {
-            CheckRange(startAddress, count);
             lock (SyncRoot)
             {
                 ushort[] values = new ushort[count];
@@ -33,19 +32,10 @@ namespace Modbus.Data
 
         public void Write(ushort startAddress, ushort[] values)
         {
-            CheckRange(startAddress, values.Length);
             lock (SyncRoot)
             {
                 Array.Copy(values, 0, registers, startAddress, values.Length);
                 RegistersWritten?.Invoke(startAddress, values.Length);
-            }
-        }
-
-        private static void CheckRange(int startAddress, int count)
-        {
-            if (count < 0 || startAddress + count > Size)
-            {
-                throw new ArgumentOutOfRangeException("count", "Registers past the end of the store");
             }
         }
     }

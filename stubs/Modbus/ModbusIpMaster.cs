@@ -52,10 +52,6 @@ namespace Modbus.Device
 
         public void WriteMultipleRegisters(byte slaveAddress, ushort startAddress, ushort[] data)
         {
-            if (data == null || data.Length < 1 || data.Length > 123)
-            {
-                throw new ArgumentException("1 to 123 registers can be written at once", "data");
-            }
             byte[] pdu = new byte[6 + data.Length * 2];
             pdu[0] = 16;
             Frame.PutWord(pdu, 1, startAddress);
@@ -82,10 +78,6 @@ namespace Modbus.Device
 
         private ushort[] ReadRegisters(byte function, byte slaveAddress, ushort startAddress, ushort count)
         {
-            if (count < 1 || count > 125)
-            {
-                throw new ArgumentException("1 to 125 registers can be read at once", "count");
-            }
             byte[] pdu = new byte[5];
             pdu[0] = function;
             Frame.PutWord(pdu, 1, startAddress);
