@@ -674,7 +674,7 @@ namespace Demo_RFID_UInterface {
         // Direct Control - Bus mode TP
         private void btnBusTP_0_Click(object sender, EventArgs e)
         {
-            // btnBusTP_0 opens channel 0, and any other sender opens channel 1.
+            // btnBusTP_0 opens channel 0, and each other button opens its own channel.
             if (sender == btnBusTP_0)
             {
                 bool fflg = false;
@@ -704,11 +704,11 @@ namespace Demo_RFID_UInterface {
             }
             else
             {
-                int ch = Convert.ToInt32(((Control)sender).Name.Substring("btnBusTP_".Length));
+                int ch = (sender == btnBusTP_1) ? 1 : (sender == btnBusTP_2) ? 2 : 3;
                 bool fflg = false;
                 foreach (Form f in Application.OpenForms)
                 {
-                    // The channel 1 lookup uses the same exact-title match as channel 0.
+                    // The other channels' lookup uses the same exact-title match as channel 0.
                     if (f.Name == "frmBusTP" && f.Text == "Bus Mode - TP Channel : " + ch)
                     {
                         fflg = true;
@@ -730,8 +730,8 @@ namespace Demo_RFID_UInterface {
 
         private void sendMessage(int channel, bool[] message)
         {
-            // Channels whose window was never opened have a null entry and are skipped without
-            // error.
+            // Channels whose window was never opened have a null entry, and closed windows are
+            // disposed; both are skipped without error.
             if(FormBusTP[channel] != null && !FormBusTP[channel].IsDisposed)
             {
                 FormBusTP[channel].writeMessage(message);

@@ -48,8 +48,8 @@ namespace Demo_RFID_UInterface
                             {
                                 numLoop_0.Value = (Convert.ToDecimal(collection[1]));
                             }
-                            // The memory area entry is converted to a byte, so a stored value
-                            // above 255 throws OverflowException here.
+                            // The memory area entry is converted to a UInt16, the type of the
+                            // combo's values, so that the stored area is selected.
                             cmbMemoryArea_0.SelectedValue = (Convert.ToUInt16(collection[2]));
                             // Each NumericUpDown assignment throws ArgumentOutOfRangeException
                             // when the preset value lies outside that control's Minimum and

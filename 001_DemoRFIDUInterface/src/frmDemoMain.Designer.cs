@@ -151,8 +151,6 @@ namespace Demo_RFID_UInterface
             this.btnBusTP_0 = new System.Windows.Forms.Button();
             this.btnCopyReadData_0 = new System.Windows.Forms.Button();
             this.tpRepeat0 = new System.Windows.Forms.TabPage();
-            this.tabRepeat_0 = new System.Windows.Forms.TabControl();
-            this.tpRepeatScript_0 = new System.Windows.Forms.TabPage();
             this.tabLaypoutScript = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel30 = new System.Windows.Forms.TableLayoutPanel();
             this.btnMacroOpen_0 = new System.Windows.Forms.Button();
@@ -162,7 +160,6 @@ namespace Demo_RFID_UInterface
             this.btnMacroPause_0 = new System.Windows.Forms.Button();
             this.btnMacroStop_0 = new System.Windows.Forms.Button();
             this.dgvMacroStep_0 = new System.Windows.Forms.DataGridView();
-            this.tpRepeatLog_0 = new System.Windows.Forms.TabPage();
             this.tpDiagnostic0 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -314,18 +311,12 @@ namespace Demo_RFID_UInterface
             this.btnBusTP_1 = new System.Windows.Forms.Button();
             this.btnCopyReadData_1 = new System.Windows.Forms.Button();
             this.tpRepeat_1 = new System.Windows.Forms.TabPage();
-            this.tabControl3 = new System.Windows.Forms.TabControl();
-            this.tabPage6 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel32 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel33 = new System.Windows.Forms.TableLayoutPanel();
             this.btnMacroOpen_1 = new System.Windows.Forms.Button();
             this.lblMacroFileName_1 = new System.Windows.Forms.Label();
             this.lblMacroFile_1 = new System.Windows.Forms.Label();
-            this.button14 = new System.Windows.Forms.Button();
-            this.button13 = new System.Windows.Forms.Button();
-            this.button12 = new System.Windows.Forms.Button();
             this.dgvMacroStep_1 = new System.Windows.Forms.DataGridView();
-            this.tabPage7 = new System.Windows.Forms.TabPage();
             this.tpDiagnostic_1 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel22 = new System.Windows.Forms.TableLayoutPanel();
             this.panel4 = new System.Windows.Forms.Panel();
@@ -477,18 +468,6 @@ namespace Demo_RFID_UInterface
             this.btnBusTP_2 = new System.Windows.Forms.Button();
             this.btnCopyReadData_2 = new System.Windows.Forms.Button();
             this.tpRepeat2 = new System.Windows.Forms.TabPage();
-            this.tabControl4 = new System.Windows.Forms.TabControl();
-            this.tabPage8 = new System.Windows.Forms.TabPage();
-            this.tableLayoutPanel42 = new System.Windows.Forms.TableLayoutPanel();
-            this.tableLayoutPanel43 = new System.Windows.Forms.TableLayoutPanel();
-            this.button22 = new System.Windows.Forms.Button();
-            this.label72 = new System.Windows.Forms.Label();
-            this.label71 = new System.Windows.Forms.Label();
-            this.button21 = new System.Windows.Forms.Button();
-            this.button20 = new System.Windows.Forms.Button();
-            this.button19 = new System.Windows.Forms.Button();
-            this.dataGridView4 = new System.Windows.Forms.DataGridView();
-            this.tabPage9 = new System.Windows.Forms.TabPage();
             this.tpDiagnostics2 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel44 = new System.Windows.Forms.TableLayoutPanel();
             this.panel5 = new System.Windows.Forms.Panel();
@@ -640,18 +619,6 @@ namespace Demo_RFID_UInterface
             this.btnBusTP_3 = new System.Windows.Forms.Button();
             this.btnCopyReadData_3 = new System.Windows.Forms.Button();
             this.tpRepeat3 = new System.Windows.Forms.TabPage();
-            this.tabControl7 = new System.Windows.Forms.TabControl();
-            this.tabPage16 = new System.Windows.Forms.TabPage();
-            this.tableLayoutPanel56 = new System.Windows.Forms.TableLayoutPanel();
-            this.tableLayoutPanel57 = new System.Windows.Forms.TableLayoutPanel();
-            this.button39 = new System.Windows.Forms.Button();
-            this.label139 = new System.Windows.Forms.Label();
-            this.label138 = new System.Windows.Forms.Label();
-            this.button38 = new System.Windows.Forms.Button();
-            this.button37 = new System.Windows.Forms.Button();
-            this.button36 = new System.Windows.Forms.Button();
-            this.dataGridView12 = new System.Windows.Forms.DataGridView();
-            this.tabPage17 = new System.Windows.Forms.TabPage();
             this.tpDiagnostics3 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel58 = new System.Windows.Forms.TableLayoutPanel();
             this.panel6 = new System.Windows.Forms.Panel();
@@ -887,22 +854,6 @@ namespace Demo_RFID_UInterface
             this.dataGridViewTextBoxColumn43 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn44 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn45 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn46 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn47 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn48 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn49 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn50 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn51 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn52 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn53 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn54 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn55 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn56 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn57 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn58 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn59 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn60 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewButtonColumn1 = new System.Windows.Forms.DataGridViewButtonColumn();
             this.dataGridViewTextBoxColumn64 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewCheckBoxColumn14 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dataGridViewTextBoxColumn61 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -921,22 +872,6 @@ namespace Demo_RFID_UInterface
             this.dataGridViewTextBoxColumn71 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn72 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn73 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn74 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn75 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn76 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn77 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn78 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn79 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn80 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn81 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn82 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn83 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn84 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn85 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn86 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn87 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn88 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewButtonColumn2 = new System.Windows.Forms.DataGridViewButtonColumn();
             this.dataGridViewTextBoxColumn92 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewCheckBoxColumn19 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dataGridViewTextBoxColumn89 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1010,12 +945,9 @@ namespace Demo_RFID_UInterface
             this.tlpCommand_0_1.SuspendLayout();
             this.tbLayoutButtons_0.SuspendLayout();
             this.tpRepeat0.SuspendLayout();
-            this.tabRepeat_0.SuspendLayout();
-            this.tpRepeatScript_0.SuspendLayout();
             this.tabLaypoutScript.SuspendLayout();
             this.tableLayoutPanel30.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMacroStep_0)).BeginInit();
-            this.tpRepeatLog_0.SuspendLayout();
             this.tpDiagnostic0.SuspendLayout();
             this.tableLayoutPanel11.SuspendLayout();
             this.panel3.SuspendLayout();
@@ -1063,12 +995,9 @@ namespace Demo_RFID_UInterface
             this.tlpCommand_1_1.SuspendLayout();
             this.tableLayoutPanel31.SuspendLayout();
             this.tpRepeat_1.SuspendLayout();
-            this.tabControl3.SuspendLayout();
-            this.tabPage6.SuspendLayout();
             this.tableLayoutPanel32.SuspendLayout();
             this.tableLayoutPanel33.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMacroStep_1)).BeginInit();
-            this.tabPage7.SuspendLayout();
             this.tpDiagnostic_1.SuspendLayout();
             this.tableLayoutPanel22.SuspendLayout();
             this.panel4.SuspendLayout();
@@ -1116,12 +1045,6 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel40.SuspendLayout();
             this.tableLayoutPanel41.SuspendLayout();
             this.tpRepeat2.SuspendLayout();
-            this.tabControl4.SuspendLayout();
-            this.tabPage8.SuspendLayout();
-            this.tableLayoutPanel42.SuspendLayout();
-            this.tableLayoutPanel43.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView4)).BeginInit();
-            this.tabPage9.SuspendLayout();
             this.tpDiagnostics2.SuspendLayout();
             this.tableLayoutPanel44.SuspendLayout();
             this.panel5.SuspendLayout();
@@ -1169,12 +1092,6 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel54.SuspendLayout();
             this.tableLayoutPanel55.SuspendLayout();
             this.tpRepeat3.SuspendLayout();
-            this.tabControl7.SuspendLayout();
-            this.tabPage16.SuspendLayout();
-            this.tableLayoutPanel56.SuspendLayout();
-            this.tableLayoutPanel57.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView12)).BeginInit();
-            this.tabPage17.SuspendLayout();
             this.tpDiagnostics3.SuspendLayout();
             this.tableLayoutPanel58.SuspendLayout();
             this.panel6.SuspendLayout();
@@ -1296,7 +1213,7 @@ namespace Demo_RFID_UInterface
             0,
             0});
             this.numInterval.Minimum = new decimal(new int[] {
-            10,
+            100,
             0,
             0,
             0});
@@ -2861,10 +2778,6 @@ namespace Demo_RFID_UInterface
             this.cmbDXPOption0.FormattingEnabled = true;
             this.cmbDXPOption0.Name = "cmbDXPOption0";
             this.cmbDXPOption0.TabIndex = 6;
-            this.cmbDXPOption0.Items.AddRange(new object[] {
-            "Rising edge",
-            "High level",
-            "Falling edge"});
             // 
             // lblCommandCount_0
             // 
@@ -2979,28 +2892,7 @@ namespace Demo_RFID_UInterface
             this.tpRepeat0.Tag = "tpRepeat";
             this.tpRepeat0.Text = "Repeat";
             this.tpRepeat0.UseVisualStyleBackColor = true;
-            this.tpRepeat0.Controls.Add(this.tabRepeat_0);
-            // 
-            // tabRepeat_0
-            // 
-            this.tabRepeat_0.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabRepeat_0.Name = "tabRepeat_0";
-            this.tabRepeat_0.SelectedIndex = 0;
-            this.tabRepeat_0.Size = new System.Drawing.Size(1144, 553);
-            this.tabRepeat_0.TabIndex = 0;
-            this.tabRepeat_0.Controls.Add(this.tpRepeatScript_0);
-            this.tabRepeat_0.Controls.Add(this.tpRepeatLog_0);
-            // 
-            // tpRepeatScript_0
-            // 
-            this.tpRepeatScript_0.Name = "tpRepeatScript_0";
-            this.tpRepeatScript_0.Padding = new System.Windows.Forms.Padding(3);
-            this.tpRepeatScript_0.Size = new System.Drawing.Size(1136, 527);
-            this.tpRepeatScript_0.TabIndex = 0;
-            this.tpRepeatScript_0.Tag = "tpRepeatScript";
-            this.tpRepeatScript_0.Text = "Script";
-            this.tpRepeatScript_0.UseVisualStyleBackColor = true;
-            this.tpRepeatScript_0.Controls.Add(this.tabLaypoutScript);
+            this.tpRepeat0.Controls.Add(this.tabLaypoutScript);
             // 
             // tabLaypoutScript
             // 
@@ -3244,16 +3136,6 @@ namespace Demo_RFID_UInterface
             this.colMacro16.Text = "...";
             this.colMacro16.UseColumnTextForButtonValue = true;
             this.colMacro16.Width = 60;
-            // 
-            // tpRepeatLog_0
-            // 
-            this.tpRepeatLog_0.Name = "tpRepeatLog_0";
-            this.tpRepeatLog_0.Padding = new System.Windows.Forms.Padding(3);
-            this.tpRepeatLog_0.Size = new System.Drawing.Size(1136, 527);
-            this.tpRepeatLog_0.TabIndex = 1;
-            this.tpRepeatLog_0.Tag = "tpRepeatLog";
-            this.tpRepeatLog_0.Text = "Log";
-            this.tpRepeatLog_0.UseVisualStyleBackColor = true;
             // 
             // tpDiagnostic0
             // 
@@ -5096,10 +4978,6 @@ namespace Demo_RFID_UInterface
             this.cmbDXPOption1.FormattingEnabled = true;
             this.cmbDXPOption1.Name = "cmbDXPOption1";
             this.cmbDXPOption1.TabIndex = 6;
-            this.cmbDXPOption1.Items.AddRange(new object[] {
-            "Rising edge",
-            "High level",
-            "Falling edge"});
             // 
             // lblCommandCount_1
             // 
@@ -5214,28 +5092,7 @@ namespace Demo_RFID_UInterface
             this.tpRepeat_1.Tag = "tpRepeat";
             this.tpRepeat_1.Text = "Repeat";
             this.tpRepeat_1.UseVisualStyleBackColor = true;
-            this.tpRepeat_1.Controls.Add(this.tabControl3);
-            // 
-            // tabControl3
-            // 
-            this.tabControl3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl3.Name = "tabControl3";
-            this.tabControl3.SelectedIndex = 0;
-            this.tabControl3.Size = new System.Drawing.Size(1144, 553);
-            this.tabControl3.TabIndex = 0;
-            this.tabControl3.Controls.Add(this.tabPage6);
-            this.tabControl3.Controls.Add(this.tabPage7);
-            // 
-            // tabPage6
-            // 
-            this.tabPage6.Name = "tabPage6";
-            this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage6.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage6.TabIndex = 0;
-            this.tabPage6.Tag = "tpRepeatScript";
-            this.tabPage6.Text = "Script";
-            this.tabPage6.UseVisualStyleBackColor = true;
-            this.tabPage6.Controls.Add(this.tableLayoutPanel32);
+            this.tpRepeat_1.Controls.Add(this.tableLayoutPanel32);
             // 
             // tableLayoutPanel32
             // 
@@ -5269,9 +5126,6 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel33.Controls.Add(this.btnMacroOpen_1, 0, 0);
             this.tableLayoutPanel33.Controls.Add(this.lblMacroFileName_1, 1, 0);
             this.tableLayoutPanel33.Controls.Add(this.lblMacroFile_1, 2, 0);
-            this.tableLayoutPanel33.Controls.Add(this.button14, 3, 0);
-            this.tableLayoutPanel33.Controls.Add(this.button13, 4, 0);
-            this.tableLayoutPanel33.Controls.Add(this.button12, 5, 0);
             // 
             // btnMacroOpen_1
             // 
@@ -5304,36 +5158,6 @@ namespace Demo_RFID_UInterface
             this.lblMacroFile_1.TabIndex = 2;
             this.lblMacroFile_1.Text = "";
             this.lblMacroFile_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // button14
-            // 
-            this.button14.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button14.Name = "button14";
-            this.button14.Size = new System.Drawing.Size(84, 24);
-            this.button14.TabIndex = 3;
-            this.button14.Tag = "btnMacroStart";
-            this.button14.Text = "Start";
-            this.button14.UseVisualStyleBackColor = true;
-            // 
-            // button13
-            // 
-            this.button13.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button13.Name = "button13";
-            this.button13.Size = new System.Drawing.Size(84, 24);
-            this.button13.TabIndex = 4;
-            this.button13.Tag = "btnMacroPause";
-            this.button13.Text = "Pause";
-            this.button13.UseVisualStyleBackColor = true;
-            // 
-            // button12
-            // 
-            this.button12.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(84, 24);
-            this.button12.TabIndex = 5;
-            this.button12.Tag = "btnMacroStop";
-            this.button12.Text = "Stop";
-            this.button12.UseVisualStyleBackColor = true;
             // 
             // dgvMacroStep_1
             // 
@@ -5464,16 +5288,6 @@ namespace Demo_RFID_UInterface
             this.dataGridViewTextBoxColumn36.Name = "colMacro13";
             this.dataGridViewTextBoxColumn36.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dataGridViewTextBoxColumn36.Width = 80;
-            // 
-            // tabPage7
-            // 
-            this.tabPage7.Name = "tabPage7";
-            this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage7.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage7.TabIndex = 1;
-            this.tabPage7.Tag = "tpRepeatLog";
-            this.tabPage7.Text = "Log";
-            this.tabPage7.UseVisualStyleBackColor = true;
             // 
             // tpDiagnostic_1
             // 
@@ -7318,10 +7132,6 @@ namespace Demo_RFID_UInterface
             this.cmbDXPOption2.FormattingEnabled = true;
             this.cmbDXPOption2.Name = "cmbDXPOption2";
             this.cmbDXPOption2.TabIndex = 6;
-            this.cmbDXPOption2.Items.AddRange(new object[] {
-            "Rising edge",
-            "High level",
-            "Falling edge"});
             // 
             // label67
             // 
@@ -7436,278 +7246,6 @@ namespace Demo_RFID_UInterface
             this.tpRepeat2.Tag = "tpRepeat";
             this.tpRepeat2.Text = "Repeat";
             this.tpRepeat2.UseVisualStyleBackColor = true;
-            this.tpRepeat2.Controls.Add(this.tabControl4);
-            // 
-            // tabControl4
-            // 
-            this.tabControl4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl4.Name = "tabControl4";
-            this.tabControl4.SelectedIndex = 0;
-            this.tabControl4.Size = new System.Drawing.Size(1144, 553);
-            this.tabControl4.TabIndex = 0;
-            this.tabControl4.Controls.Add(this.tabPage8);
-            this.tabControl4.Controls.Add(this.tabPage9);
-            // 
-            // tabPage8
-            // 
-            this.tabPage8.Name = "tabPage8";
-            this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage8.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage8.TabIndex = 0;
-            this.tabPage8.Tag = "tpRepeatScript";
-            this.tabPage8.Text = "Script";
-            this.tabPage8.UseVisualStyleBackColor = true;
-            this.tabPage8.Controls.Add(this.tableLayoutPanel42);
-            // 
-            // tableLayoutPanel42
-            // 
-            this.tableLayoutPanel42.ColumnCount = 1;
-            this.tableLayoutPanel42.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel42.Name = "tableLayoutPanel42";
-            this.tableLayoutPanel42.RowCount = 2;
-            this.tableLayoutPanel42.Size = new System.Drawing.Size(1130, 521);
-            this.tableLayoutPanel42.TabIndex = 0;
-            this.tableLayoutPanel42.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel42.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
-            this.tableLayoutPanel42.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel42.Controls.Add(this.tableLayoutPanel43, 0, 0);
-            this.tableLayoutPanel42.Controls.Add(this.dataGridView4, 0, 1);
-            // 
-            // tableLayoutPanel43
-            // 
-            this.tableLayoutPanel43.ColumnCount = 6;
-            this.tableLayoutPanel43.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel43.Name = "tableLayoutPanel43";
-            this.tableLayoutPanel43.RowCount = 1;
-            this.tableLayoutPanel43.Size = new System.Drawing.Size(1124, 30);
-            this.tableLayoutPanel43.TabIndex = 0;
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel43.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel43.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel43.Controls.Add(this.button22, 0, 0);
-            this.tableLayoutPanel43.Controls.Add(this.label72, 1, 0);
-            this.tableLayoutPanel43.Controls.Add(this.label71, 2, 0);
-            this.tableLayoutPanel43.Controls.Add(this.button21, 3, 0);
-            this.tableLayoutPanel43.Controls.Add(this.button20, 4, 0);
-            this.tableLayoutPanel43.Controls.Add(this.button19, 5, 0);
-            // 
-            // button22
-            // 
-            this.button22.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button22.Name = "button22";
-            this.button22.Size = new System.Drawing.Size(94, 24);
-            this.button22.TabIndex = 0;
-            this.button22.Tag = "btnMacroOpen";
-            this.button22.Text = "Open";
-            this.button22.UseVisualStyleBackColor = true;
-            // 
-            // label72
-            // 
-            this.label72.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(74, 24);
-            this.label72.TabIndex = 1;
-            this.label72.Tag = "lblMacroFileName";
-            this.label72.Text = "Macro file:";
-            this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // label71
-            // 
-            this.label71.BackColor = System.Drawing.SystemColors.Window;
-            this.label71.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label71.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(668, 24);
-            this.label71.TabIndex = 2;
-            this.label71.Text = "";
-            this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // button21
-            // 
-            this.button21.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button21.Name = "button21";
-            this.button21.Size = new System.Drawing.Size(84, 24);
-            this.button21.TabIndex = 3;
-            this.button21.Tag = "btnMacroStart";
-            this.button21.Text = "Start";
-            this.button21.UseVisualStyleBackColor = true;
-            // 
-            // button20
-            // 
-            this.button20.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button20.Name = "button20";
-            this.button20.Size = new System.Drawing.Size(84, 24);
-            this.button20.TabIndex = 4;
-            this.button20.Tag = "btnMacroPause";
-            this.button20.Text = "Pause";
-            this.button20.UseVisualStyleBackColor = true;
-            // 
-            // button19
-            // 
-            this.button19.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button19.Name = "button19";
-            this.button19.Size = new System.Drawing.Size(84, 24);
-            this.button19.TabIndex = 5;
-            this.button19.Tag = "btnMacroStop";
-            this.button19.Text = "Stop";
-            this.button19.UseVisualStyleBackColor = true;
-            // 
-            // dataGridView4
-            // 
-            this.dataGridView4.AllowUserToAddRows = false;
-            this.dataGridView4.AllowUserToDeleteRows = false;
-            this.dataGridView4.AllowUserToResizeRows = false;
-            this.dataGridView4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView4.Name = "dataGridView4";
-            this.dataGridView4.RowHeadersVisible = false;
-            this.dataGridView4.RowTemplate.Height = 21;
-            this.dataGridView4.Size = new System.Drawing.Size(1124, 479);
-            this.dataGridView4.TabIndex = 1;
-            this.dataGridView4.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn46,
-            this.dataGridViewTextBoxColumn47,
-            this.dataGridViewTextBoxColumn48,
-            this.dataGridViewTextBoxColumn49,
-            this.dataGridViewTextBoxColumn50,
-            this.dataGridViewTextBoxColumn51,
-            this.dataGridViewTextBoxColumn52,
-            this.dataGridViewTextBoxColumn53,
-            this.dataGridViewTextBoxColumn54,
-            this.dataGridViewTextBoxColumn55,
-            this.dataGridViewTextBoxColumn56,
-            this.dataGridViewTextBoxColumn57,
-            this.dataGridViewTextBoxColumn58,
-            this.dataGridViewTextBoxColumn59,
-            this.dataGridViewTextBoxColumn60,
-            this.dataGridViewButtonColumn1});
-            // 
-            // dataGridViewTextBoxColumn46
-            // 
-            this.dataGridViewTextBoxColumn46.HeaderText = "colMacro14";
-            this.dataGridViewTextBoxColumn46.Name = "colMacro14";
-            this.dataGridViewTextBoxColumn46.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn46.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn47
-            // 
-            this.dataGridViewTextBoxColumn47.HeaderText = "colMacro1";
-            this.dataGridViewTextBoxColumn47.Name = "colMacro1";
-            this.dataGridViewTextBoxColumn47.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn47.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn48
-            // 
-            this.dataGridViewTextBoxColumn48.HeaderText = "colMacro2";
-            this.dataGridViewTextBoxColumn48.Name = "colMacro2";
-            this.dataGridViewTextBoxColumn48.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn48.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn49
-            // 
-            this.dataGridViewTextBoxColumn49.HeaderText = "colMacro3";
-            this.dataGridViewTextBoxColumn49.Name = "colMacro3";
-            this.dataGridViewTextBoxColumn49.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn49.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn50
-            // 
-            this.dataGridViewTextBoxColumn50.HeaderText = "colMacro15";
-            this.dataGridViewTextBoxColumn50.Name = "colMacro15";
-            this.dataGridViewTextBoxColumn50.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn50.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn51
-            // 
-            this.dataGridViewTextBoxColumn51.HeaderText = "colMacro4";
-            this.dataGridViewTextBoxColumn51.Name = "colMacro4";
-            this.dataGridViewTextBoxColumn51.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn51.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn52
-            // 
-            this.dataGridViewTextBoxColumn52.HeaderText = "colMacro5";
-            this.dataGridViewTextBoxColumn52.Name = "colMacro5";
-            this.dataGridViewTextBoxColumn52.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn52.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn53
-            // 
-            this.dataGridViewTextBoxColumn53.HeaderText = "colMacro6";
-            this.dataGridViewTextBoxColumn53.Name = "colMacro6";
-            this.dataGridViewTextBoxColumn53.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn53.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn54
-            // 
-            this.dataGridViewTextBoxColumn54.HeaderText = "colMacro7";
-            this.dataGridViewTextBoxColumn54.Name = "colMacro7";
-            this.dataGridViewTextBoxColumn54.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn54.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn55
-            // 
-            this.dataGridViewTextBoxColumn55.HeaderText = "colMacro8";
-            this.dataGridViewTextBoxColumn55.Name = "colMacro8";
-            this.dataGridViewTextBoxColumn55.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn55.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn56
-            // 
-            this.dataGridViewTextBoxColumn56.HeaderText = "colMacro9";
-            this.dataGridViewTextBoxColumn56.Name = "colMacro9";
-            this.dataGridViewTextBoxColumn56.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn56.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn57
-            // 
-            this.dataGridViewTextBoxColumn57.HeaderText = "colMacro10";
-            this.dataGridViewTextBoxColumn57.Name = "colMacro10";
-            this.dataGridViewTextBoxColumn57.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn57.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn58
-            // 
-            this.dataGridViewTextBoxColumn58.HeaderText = "colMacro11";
-            this.dataGridViewTextBoxColumn58.Name = "colMacro11";
-            this.dataGridViewTextBoxColumn58.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn58.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn59
-            // 
-            this.dataGridViewTextBoxColumn59.HeaderText = "colMacro12";
-            this.dataGridViewTextBoxColumn59.Name = "colMacro12";
-            this.dataGridViewTextBoxColumn59.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn59.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn60
-            // 
-            this.dataGridViewTextBoxColumn60.HeaderText = "colMacro13";
-            this.dataGridViewTextBoxColumn60.Name = "colMacro13";
-            this.dataGridViewTextBoxColumn60.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn60.Width = 80;
-            // 
-            // dataGridViewButtonColumn1
-            // 
-            this.dataGridViewButtonColumn1.HeaderText = "colMacro16";
-            this.dataGridViewButtonColumn1.Name = "colMacro16";
-            this.dataGridViewButtonColumn1.Text = "...";
-            this.dataGridViewButtonColumn1.UseColumnTextForButtonValue = true;
-            this.dataGridViewButtonColumn1.Width = 60;
-            // 
-            // tabPage9
-            // 
-            this.tabPage9.Name = "tabPage9";
-            this.tabPage9.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage9.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage9.TabIndex = 1;
-            this.tabPage9.Tag = "tpRepeatLog";
-            this.tabPage9.Text = "Log";
-            this.tabPage9.UseVisualStyleBackColor = true;
             // 
             // tpDiagnostics2
             // 
@@ -9546,10 +9084,6 @@ namespace Demo_RFID_UInterface
             this.cmbDXPOption3.FormattingEnabled = true;
             this.cmbDXPOption3.Name = "cmbDXPOption3";
             this.cmbDXPOption3.TabIndex = 6;
-            this.cmbDXPOption3.Items.AddRange(new object[] {
-            "Rising edge",
-            "High level",
-            "Falling edge"});
             // 
             // label134
             // 
@@ -9664,278 +9198,6 @@ namespace Demo_RFID_UInterface
             this.tpRepeat3.Tag = "tpRepeat";
             this.tpRepeat3.Text = "Repeat";
             this.tpRepeat3.UseVisualStyleBackColor = true;
-            this.tpRepeat3.Controls.Add(this.tabControl7);
-            // 
-            // tabControl7
-            // 
-            this.tabControl7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl7.Name = "tabControl7";
-            this.tabControl7.SelectedIndex = 0;
-            this.tabControl7.Size = new System.Drawing.Size(1144, 553);
-            this.tabControl7.TabIndex = 0;
-            this.tabControl7.Controls.Add(this.tabPage16);
-            this.tabControl7.Controls.Add(this.tabPage17);
-            // 
-            // tabPage16
-            // 
-            this.tabPage16.Name = "tabPage16";
-            this.tabPage16.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage16.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage16.TabIndex = 0;
-            this.tabPage16.Tag = "tpRepeatScript";
-            this.tabPage16.Text = "Script";
-            this.tabPage16.UseVisualStyleBackColor = true;
-            this.tabPage16.Controls.Add(this.tableLayoutPanel56);
-            // 
-            // tableLayoutPanel56
-            // 
-            this.tableLayoutPanel56.ColumnCount = 1;
-            this.tableLayoutPanel56.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel56.Name = "tableLayoutPanel56";
-            this.tableLayoutPanel56.RowCount = 2;
-            this.tableLayoutPanel56.Size = new System.Drawing.Size(1130, 521);
-            this.tableLayoutPanel56.TabIndex = 0;
-            this.tableLayoutPanel56.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel56.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
-            this.tableLayoutPanel56.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel56.Controls.Add(this.tableLayoutPanel57, 0, 0);
-            this.tableLayoutPanel56.Controls.Add(this.dataGridView12, 0, 1);
-            // 
-            // tableLayoutPanel57
-            // 
-            this.tableLayoutPanel57.ColumnCount = 6;
-            this.tableLayoutPanel57.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanel57.Name = "tableLayoutPanel57";
-            this.tableLayoutPanel57.RowCount = 1;
-            this.tableLayoutPanel57.Size = new System.Drawing.Size(1124, 30);
-            this.tableLayoutPanel57.TabIndex = 0;
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel57.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
-            this.tableLayoutPanel57.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel57.Controls.Add(this.button39, 0, 0);
-            this.tableLayoutPanel57.Controls.Add(this.label139, 1, 0);
-            this.tableLayoutPanel57.Controls.Add(this.label138, 2, 0);
-            this.tableLayoutPanel57.Controls.Add(this.button38, 3, 0);
-            this.tableLayoutPanel57.Controls.Add(this.button37, 4, 0);
-            this.tableLayoutPanel57.Controls.Add(this.button36, 5, 0);
-            // 
-            // button39
-            // 
-            this.button39.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button39.Name = "button39";
-            this.button39.Size = new System.Drawing.Size(94, 24);
-            this.button39.TabIndex = 0;
-            this.button39.Tag = "btnMacroOpen";
-            this.button39.Text = "Open";
-            this.button39.UseVisualStyleBackColor = true;
-            // 
-            // label139
-            // 
-            this.label139.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(74, 24);
-            this.label139.TabIndex = 1;
-            this.label139.Tag = "lblMacroFileName";
-            this.label139.Text = "Macro file:";
-            this.label139.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // label138
-            // 
-            this.label138.BackColor = System.Drawing.SystemColors.Window;
-            this.label138.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label138.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(668, 24);
-            this.label138.TabIndex = 2;
-            this.label138.Text = "";
-            this.label138.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // button38
-            // 
-            this.button38.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button38.Name = "button38";
-            this.button38.Size = new System.Drawing.Size(84, 24);
-            this.button38.TabIndex = 3;
-            this.button38.Tag = "btnMacroStart";
-            this.button38.Text = "Start";
-            this.button38.UseVisualStyleBackColor = true;
-            // 
-            // button37
-            // 
-            this.button37.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button37.Name = "button37";
-            this.button37.Size = new System.Drawing.Size(84, 24);
-            this.button37.TabIndex = 4;
-            this.button37.Tag = "btnMacroPause";
-            this.button37.Text = "Pause";
-            this.button37.UseVisualStyleBackColor = true;
-            // 
-            // button36
-            // 
-            this.button36.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button36.Name = "button36";
-            this.button36.Size = new System.Drawing.Size(84, 24);
-            this.button36.TabIndex = 5;
-            this.button36.Tag = "btnMacroStop";
-            this.button36.Text = "Stop";
-            this.button36.UseVisualStyleBackColor = true;
-            // 
-            // dataGridView12
-            // 
-            this.dataGridView12.AllowUserToAddRows = false;
-            this.dataGridView12.AllowUserToDeleteRows = false;
-            this.dataGridView12.AllowUserToResizeRows = false;
-            this.dataGridView12.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView12.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView12.Name = "dataGridView12";
-            this.dataGridView12.RowHeadersVisible = false;
-            this.dataGridView12.RowTemplate.Height = 21;
-            this.dataGridView12.Size = new System.Drawing.Size(1124, 479);
-            this.dataGridView12.TabIndex = 1;
-            this.dataGridView12.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn74,
-            this.dataGridViewTextBoxColumn75,
-            this.dataGridViewTextBoxColumn76,
-            this.dataGridViewTextBoxColumn77,
-            this.dataGridViewTextBoxColumn78,
-            this.dataGridViewTextBoxColumn79,
-            this.dataGridViewTextBoxColumn80,
-            this.dataGridViewTextBoxColumn81,
-            this.dataGridViewTextBoxColumn82,
-            this.dataGridViewTextBoxColumn83,
-            this.dataGridViewTextBoxColumn84,
-            this.dataGridViewTextBoxColumn85,
-            this.dataGridViewTextBoxColumn86,
-            this.dataGridViewTextBoxColumn87,
-            this.dataGridViewTextBoxColumn88,
-            this.dataGridViewButtonColumn2});
-            // 
-            // dataGridViewTextBoxColumn74
-            // 
-            this.dataGridViewTextBoxColumn74.HeaderText = "colMacro14";
-            this.dataGridViewTextBoxColumn74.Name = "colMacro14";
-            this.dataGridViewTextBoxColumn74.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn74.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn75
-            // 
-            this.dataGridViewTextBoxColumn75.HeaderText = "colMacro1";
-            this.dataGridViewTextBoxColumn75.Name = "colMacro1";
-            this.dataGridViewTextBoxColumn75.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn75.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn76
-            // 
-            this.dataGridViewTextBoxColumn76.HeaderText = "colMacro2";
-            this.dataGridViewTextBoxColumn76.Name = "colMacro2";
-            this.dataGridViewTextBoxColumn76.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn76.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn77
-            // 
-            this.dataGridViewTextBoxColumn77.HeaderText = "colMacro3";
-            this.dataGridViewTextBoxColumn77.Name = "colMacro3";
-            this.dataGridViewTextBoxColumn77.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn77.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn78
-            // 
-            this.dataGridViewTextBoxColumn78.HeaderText = "colMacro15";
-            this.dataGridViewTextBoxColumn78.Name = "colMacro15";
-            this.dataGridViewTextBoxColumn78.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn78.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn79
-            // 
-            this.dataGridViewTextBoxColumn79.HeaderText = "colMacro4";
-            this.dataGridViewTextBoxColumn79.Name = "colMacro4";
-            this.dataGridViewTextBoxColumn79.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn79.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn80
-            // 
-            this.dataGridViewTextBoxColumn80.HeaderText = "colMacro5";
-            this.dataGridViewTextBoxColumn80.Name = "colMacro5";
-            this.dataGridViewTextBoxColumn80.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn80.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn81
-            // 
-            this.dataGridViewTextBoxColumn81.HeaderText = "colMacro6";
-            this.dataGridViewTextBoxColumn81.Name = "colMacro6";
-            this.dataGridViewTextBoxColumn81.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn81.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn82
-            // 
-            this.dataGridViewTextBoxColumn82.HeaderText = "colMacro7";
-            this.dataGridViewTextBoxColumn82.Name = "colMacro7";
-            this.dataGridViewTextBoxColumn82.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn82.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn83
-            // 
-            this.dataGridViewTextBoxColumn83.HeaderText = "colMacro8";
-            this.dataGridViewTextBoxColumn83.Name = "colMacro8";
-            this.dataGridViewTextBoxColumn83.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn83.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn84
-            // 
-            this.dataGridViewTextBoxColumn84.HeaderText = "colMacro9";
-            this.dataGridViewTextBoxColumn84.Name = "colMacro9";
-            this.dataGridViewTextBoxColumn84.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn84.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn85
-            // 
-            this.dataGridViewTextBoxColumn85.HeaderText = "colMacro10";
-            this.dataGridViewTextBoxColumn85.Name = "colMacro10";
-            this.dataGridViewTextBoxColumn85.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn85.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn86
-            // 
-            this.dataGridViewTextBoxColumn86.HeaderText = "colMacro11";
-            this.dataGridViewTextBoxColumn86.Name = "colMacro11";
-            this.dataGridViewTextBoxColumn86.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn86.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn87
-            // 
-            this.dataGridViewTextBoxColumn87.HeaderText = "colMacro12";
-            this.dataGridViewTextBoxColumn87.Name = "colMacro12";
-            this.dataGridViewTextBoxColumn87.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn87.Width = 80;
-            // 
-            // dataGridViewTextBoxColumn88
-            // 
-            this.dataGridViewTextBoxColumn88.HeaderText = "colMacro13";
-            this.dataGridViewTextBoxColumn88.Name = "colMacro13";
-            this.dataGridViewTextBoxColumn88.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dataGridViewTextBoxColumn88.Width = 80;
-            // 
-            // dataGridViewButtonColumn2
-            // 
-            this.dataGridViewButtonColumn2.HeaderText = "colMacro16";
-            this.dataGridViewButtonColumn2.Name = "colMacro16";
-            this.dataGridViewButtonColumn2.Text = "...";
-            this.dataGridViewButtonColumn2.UseColumnTextForButtonValue = true;
-            this.dataGridViewButtonColumn2.Width = 60;
-            // 
-            // tabPage17
-            // 
-            this.tabPage17.Name = "tabPage17";
-            this.tabPage17.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage17.Size = new System.Drawing.Size(1136, 527);
-            this.tabPage17.TabIndex = 1;
-            this.tabPage17.Tag = "tpRepeatLog";
-            this.tabPage17.Text = "Log";
-            this.tabPage17.UseVisualStyleBackColor = true;
             // 
             // tpDiagnostics3
             // 
@@ -12017,13 +11279,10 @@ namespace Demo_RFID_UInterface
             this.tbLayoutButtons_0.ResumeLayout(false);
             this.tbLayoutButtons_0.PerformLayout();
             this.tpRepeat0.ResumeLayout(false);
-            this.tabRepeat_0.ResumeLayout(false);
-            this.tpRepeatScript_0.ResumeLayout(false);
             this.tabLaypoutScript.ResumeLayout(false);
             this.tableLayoutPanel30.ResumeLayout(false);
             this.tableLayoutPanel30.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMacroStep_0)).EndInit();
-            this.tpRepeatLog_0.ResumeLayout(false);
             this.tpDiagnostic0.ResumeLayout(false);
             this.tableLayoutPanel11.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
@@ -12080,13 +11339,10 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel31.ResumeLayout(false);
             this.tableLayoutPanel31.PerformLayout();
             this.tpRepeat_1.ResumeLayout(false);
-            this.tabControl3.ResumeLayout(false);
-            this.tabPage6.ResumeLayout(false);
             this.tableLayoutPanel32.ResumeLayout(false);
             this.tableLayoutPanel33.ResumeLayout(false);
             this.tableLayoutPanel33.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMacroStep_1)).EndInit();
-            this.tabPage7.ResumeLayout(false);
             this.tpDiagnostic_1.ResumeLayout(false);
             this.tableLayoutPanel22.ResumeLayout(false);
             this.panel4.ResumeLayout(false);
@@ -12143,13 +11399,6 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel41.ResumeLayout(false);
             this.tableLayoutPanel41.PerformLayout();
             this.tpRepeat2.ResumeLayout(false);
-            this.tabControl4.ResumeLayout(false);
-            this.tabPage8.ResumeLayout(false);
-            this.tableLayoutPanel42.ResumeLayout(false);
-            this.tableLayoutPanel43.ResumeLayout(false);
-            this.tableLayoutPanel43.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView4)).EndInit();
-            this.tabPage9.ResumeLayout(false);
             this.tpDiagnostics2.ResumeLayout(false);
             this.tableLayoutPanel44.ResumeLayout(false);
             this.panel5.ResumeLayout(false);
@@ -12206,13 +11455,6 @@ namespace Demo_RFID_UInterface
             this.tableLayoutPanel55.ResumeLayout(false);
             this.tableLayoutPanel55.PerformLayout();
             this.tpRepeat3.ResumeLayout(false);
-            this.tabControl7.ResumeLayout(false);
-            this.tabPage16.ResumeLayout(false);
-            this.tableLayoutPanel56.ResumeLayout(false);
-            this.tableLayoutPanel57.ResumeLayout(false);
-            this.tableLayoutPanel57.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView12)).EndInit();
-            this.tabPage17.ResumeLayout(false);
             this.tpDiagnostics3.ResumeLayout(false);
             this.tableLayoutPanel58.ResumeLayout(false);
             this.panel6.ResumeLayout(false);

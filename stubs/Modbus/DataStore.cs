@@ -8,21 +8,21 @@ namespace Modbus.Data
 
     /// <summary>
     /// 65536 register words, one store for holding and input registers alike. Every access takes
-    /// SyncRoot; RegistersWritten is raised after a write while SyncRoot is still held.
+    /// syncRoot; RegistersWritten is raised after a write while syncRoot is still held.
     /// </summary>
     public class DataStore
     {
-        public const int Size = 65536;
+        private const int Size = 65536;
 
         private readonly ushort[] registers = new ushort[Size];
 
-        public object SyncRoot { get; } = new object();
+        private readonly object syncRoot = new object();
 
         public event RegistersWrittenHandler RegistersWritten;
 
         public ushort[] Read(ushort startAddress, int count)
         {
-            lock (SyncRoot)
+            lock (syncRoot)
             {
                 ushort[] values = new ushort[count];
                 Array.Copy(registers, startAddress, values, 0, count);
@@ -32,7 +32,7 @@ namespace Modbus.Data
 
         public void Write(ushort startAddress, ushort[] values)
         {
-            lock (SyncRoot)
+            lock (syncRoot)
             {
                 Array.Copy(values, 0, registers, startAddress, values.Length);
                 RegistersWritten?.Invoke(startAddress, values.Length);

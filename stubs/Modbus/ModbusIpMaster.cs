@@ -15,7 +15,6 @@ namespace Modbus.Device
         private readonly NetworkStream stream;
         private readonly object sync = new object();
         private ushort transactionId;
-        private bool disposed;
 
         private ModbusIpMaster(TcpClient client)
         {
@@ -24,10 +23,6 @@ namespace Modbus.Device
 
         public static ModbusIpMaster CreateIp(TcpClient client)
         {
-            if (client == null)
-            {
-                throw new ArgumentNullException("client");
-            }
             return new ModbusIpMaster(client);
         }
 
@@ -66,14 +61,7 @@ namespace Modbus.Device
 
         public void Dispose()
         {
-            lock (sync)
-            {
-                if (!disposed)
-                {
-                    disposed = true;
-                    stream.Close();
-                }
-            }
+            stream.Close();
         }
 
         private ushort[] ReadRegisters(byte function, byte slaveAddress, ushort startAddress, ushort count)
@@ -83,10 +71,6 @@ namespace Modbus.Device
             Frame.PutWord(pdu, 1, startAddress);
             Frame.PutWord(pdu, 3, count);
             byte[] response = Request(slaveAddress, pdu, 2 + count * 2);
-            if (response[1] != count * 2)
-            {
-                throw new IOException("Modbus response byte count " + response[1] + ", expected " + (count * 2));
-            }
             ushort[] registers = new ushort[count];
             for (int i = 0; i < count; i++)
             {
@@ -103,10 +87,6 @@ namespace Modbus.Device
         {
             lock (sync)
             {
-                if (disposed)
-                {
-                    throw new ObjectDisposedException("ModbusIpMaster");
-                }
                 ushort id = ++transactionId;
                 byte[] request = new byte[7 + pdu.Length];
                 Frame.PutWord(request, 0, id);

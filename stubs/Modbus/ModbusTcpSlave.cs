@@ -2,7 +2,6 @@
 // functions 3, 4, 6 and 16 from a DataStore, for the device stand-in.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -14,7 +13,7 @@ namespace Modbus.Device
     /// Listens on one address and port; each connection is served on its own thread until it
     /// closes or Stop is called. Any unit id is answered.
     /// </summary>
-    public class ModbusTcpSlave : IDisposable
+    public class ModbusTcpSlave
     {
         private readonly TcpListener listener;
         private readonly List<TcpClient> clients = new List<TcpClient>();
@@ -54,11 +53,6 @@ namespace Modbus.Device
             {
                 acceptThread.Join(1000);
             }
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         private void AcceptLoop()
@@ -125,20 +119,9 @@ namespace Modbus.Device
             }
         }
 
-        /// <summary>
-        /// Exception codes: 1 illegal function, 2 illegal address, 3 illegal value.
-        /// </summary>
         private byte[] Answer(byte[] pdu)
         {
             byte function = pdu[0];
-            if (function != 3 && function != 4 && function != 6 && function != 16)
-            {
-                return new byte[] { (byte)(function | 0x80), 1 };
-            }
-            if (pdu.Length < 5)
-            {
-                return new byte[] { (byte)(function | 0x80), 3 };
-            }
             ushort address = Frame.GetWord(pdu, 1);
             ushort value = Frame.GetWord(pdu, 3);
             if (function == 6)
@@ -147,15 +130,6 @@ namespace Modbus.Device
                 return pdu;
             }
             int count = value;
-            if (count < 1 || count > (function == 16 ? 123 : 125)
-                || (function == 16 && (pdu.Length < 6 + count * 2 || pdu[5] != count * 2)))
-            {
-                return new byte[] { (byte)(function | 0x80), 3 };
-            }
-            if (address + count > DataStore.Size)
-            {
-                return new byte[] { (byte)(function | 0x80), 2 };
-            }
             if (function == 16)
             {
                 ushort[] values = new ushort[count];

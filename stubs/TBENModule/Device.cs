@@ -1,4 +1,4 @@
-// Stand-in for the Turck TBEN RFID interface module (TBEN-S2-2RFID-4DXP / TBEN-L5-4RFID-8DXP-MP1),
+// Stand-in for the TBEN RFID interface module (TBEN-S2-2RFID-4DXP / TBEN-L5-4RFID-8DXP-MP1),
 // a device that cannot be had here. Own code, per shared/STAND-IN.md: a Modbus TCP register map
 // with one simulated HF tag in front of each channel's head. Every answer is computed from what
 // was written and from the tag's state.
@@ -86,14 +86,6 @@ namespace TBENModule
         private ushort DxpOutputRegister
         {
             get { return (ushort)(OutputStart + Channels * BlockLength); }
-        }
-
-        /// <summary>
-        /// A copy of the UID of the tag in front of channel n's head.
-        /// </summary>
-        public byte[] Uid(int channel)
-        {
-            return (byte[])uids[channel].Clone();
         }
 
         public void Start()

@@ -1,4 +1,4 @@
-// Stand-in for the Turck TBEN RFID interface module (a device that cannot be had here): console
+// Stand-in for the TBEN RFID interface module (a device that cannot be had here): console
 // entry point. Usage: TBENModule.exe [model] [address]; runs until stopped (Ctrl+C or a signal).
 using System;
 using System.Threading;

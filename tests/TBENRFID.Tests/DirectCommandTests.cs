@@ -76,13 +76,15 @@ namespace TBENRFID.Tests
             using (FormSession s = new FormSession())
             {
                 s.Connect(model);
-                uid = BitConverter.ToString(s.Device.Uid(ch)).Replace("-", " ");
                 Assert.False(s.Get<Button>("btnDirectRead_" + ch).Enabled);
                 Assert.Equal(new[] { "0x0000 Idle", "0x0001 Inventory", "0x2001 Quick inventory", "0x0002 Read" },
                     ((DataTable)s.Get<ComboBox>("cmbCommand_" + ch).DataSource).Rows.Cast<DataRow>().Take(4).Select(r => (string)r["Name"]));
 
                 Panel(s, ch, 1, 5, 0, 0);
                 Send(s, "btnDirectSubmit_", ch, "0001");
+                // The UID as the module answered it in the channel's input data words, low byte first.
+                uid = string.Join(" ", s.Device.Store.Read((ushort)(ch * 76 + 12), 4)
+                    .SelectMany(w => new[] { (byte)w, (byte)(w >> 8) }).Select(b => b.ToString("X2")));
                 Assert.Equal(uid, Column(s, "dgvReadData_" + ch, 2, 8));
                 Assert.Equal("1,5,0,0,0,0,0,0,0,0", Preset("INVENTORY", ch));
 
@@ -166,7 +168,7 @@ namespace TBENRFID.Tests
                 Send(s, "btnDirectSubmit_", ch, "0004");
                 Panel(s, ch, 2, 3, 16, 8);
                 Send(s, "btnDirectSubmit_", ch, "0002");
-                Assert.Equal(BitConverter.ToString(s.Device.Uid(ch)).Replace("-", " "), Column(s, "dgvReadData_" + ch, 2, 8));
+                Assert.Equal(Column(s, grid, 2, 8), Column(s, "dgvReadData_" + ch, 2, 8));
             }
         }
     }

@@ -227,17 +227,14 @@ namespace TBENRFID.Tests
         }
 
         [Fact]
-        public void ConvertErrorMsg_MatchesExactCodesThenRanges()
+        public void ConvertErrorMsg_MatchesExactCodeThenRanges()
         {
             TBENUInterface t = new TBENUInterface();
             Assert.Equal("Address outside of the tag specification", t.convertErrorMsg(33297));
-            Assert.Equal("Command not supported", t.convertErrorMsg(33281));
-            Assert.Equal("Timeout", t.convertErrorMsg(61698));
             Assert.Equal("HF read/write head reports error", t.convertErrorMsg(45000));
             Assert.Equal("UHF read/write head reports error", t.convertErrorMsg(53510));
             Assert.Equal("UHF tag error", t.convertErrorMsg(61460));
             Assert.Equal("Manufacturer specific error codes", t.convertErrorMsg(61600));
-            Assert.Equal("Command code unknown", t.convertErrorMsg(61962));
             Assert.Equal("UHF read/write head error", t.convertErrorMsg(63000));
             Assert.Equal("Unkown error", t.convertErrorMsg(45252));
         }

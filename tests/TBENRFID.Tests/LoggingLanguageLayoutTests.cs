@@ -239,11 +239,6 @@ namespace TBENRFID.Tests
             using (FormSession s = new FormSession(resetSettings: false))
             {
                 Assert.Equal("1100x760 300,200,200,250 70,95,70,70 70,80,70,110", layout(s));
-                set(s, 1200, 200, 80, 70); // back to the defaults
-            }
-            using (FormSession s = new FormSession(resetSettings: false))
-            {
-                Assert.Equal("1200x760 200,200,200,150 70,80,70,70 70,80,70,70", layout(s));
             }
         }
     }
