@@ -19,12 +19,11 @@ namespace Modbus.Device
         private readonly List<TcpClient> clients = new List<TcpClient>();
         private Thread acceptThread;
         private volatile bool running;
-
-        public DataStore DataStore { get; }
+        private readonly DataStore dataStore;
 
         public ModbusTcpSlave(DataStore dataStore, IPAddress address, int port)
         {
-            DataStore = dataStore;
+            this.dataStore = dataStore;
             listener = new TcpListener(address, port);
             listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         }
@@ -126,7 +125,7 @@ namespace Modbus.Device
             ushort value = Frame.GetWord(pdu, 3);
             if (function == 6)
             {
-                DataStore.Write(address, new ushort[] { value });
+                dataStore.Write(address, new ushort[] { value });
                 return pdu;
             }
             int count = value;
@@ -137,10 +136,10 @@ namespace Modbus.Device
                 {
                     values[i] = Frame.GetWord(pdu, 6 + i * 2);
                 }
-                DataStore.Write(address, values);
+                dataStore.Write(address, values);
                 return new byte[] { 16, pdu[1], pdu[2], pdu[3], pdu[4] };
             }
-            ushort[] registers = DataStore.Read(address, count);
+            ushort[] registers = dataStore.Read(address, count);
             byte[] answer = new byte[2 + count * 2];
             answer[0] = function;
             answer[1] = (byte)(count * 2);

@@ -18,7 +18,7 @@ namespace TBENModule
         public const string ModelS2 = "TBEN-S2-2RFID-4DXP";
         public const string ModelL5 = "TBEN-L5-4RFID-8DXP-MP1";
         public const int Port = 502;
-        public const int TagMemorySize = 2048;
+        private const int TagMemorySize = 2048;
 
         private const ushort ModelNameRegister = 0x1000;
         private const ushort OutputStart = 0x800;
