@@ -715,6 +715,8 @@ namespace Demo_RFID_UInterface
                 }
                 else
                 {
+                    // The polling worker is stopped first, as on closing; Connect starts a new one.
+                    stopCommTBENS2();
                     tbens2.disconnectDevice();
                     // The UI switches back only if the library reports the link closed. Otherwise
                     // the button keeps its disconnect state.
@@ -826,7 +828,7 @@ namespace Demo_RFID_UInterface
             }
             else
             {
-                if (e.Result.ToString().IndexOf("ERROR :") == 0)
+                if (e.Result.ToString().IndexOf("ERROR :") >= 0)
                 {
                     string title = String.Format("{0}", "Log Service " + e.Result);
                     log.Error(title);
@@ -1076,7 +1078,7 @@ namespace Demo_RFID_UInterface
             }
             else
             {
-                if (e.Result.ToString().IndexOf("ERROR :") == 0)
+                if (e.Result.ToString().IndexOf("ERROR :") >= 0)
                 {
                     string title = String.Format("{0}", "Comm TBEN-S Service " + e.Result);
                     log.Error(title);

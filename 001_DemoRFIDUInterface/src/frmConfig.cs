@@ -41,6 +41,8 @@ namespace Demo_RFID_UInterface
             // its own value loads.
             chkLogEnabled.Checked = global::Demo_RFID_UInterface.Properties.Settings.Default.LOG_ENABLE;
             chkLogCommand.Checked = global::Demo_RFID_UInterface.Properties.Settings.Default.LOG_COMMAND;
+            // Logging stored as off raises no change, so the rule is applied here as well.
+            chkLogEnabled_CheckedChanged(chkLogEnabled, EventArgs.Empty);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -822,6 +822,7 @@ namespace Demo_RFID_UInterface {
                     dataFileName = new string[4];
                 }
             }
+            fc.Dispose();
         }
 
         /// <summary>

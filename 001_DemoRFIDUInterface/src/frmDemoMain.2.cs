@@ -160,7 +160,7 @@ namespace Demo_RFID_UInterface {
 			else if(culture == "zh-Hans") {
 				currentCulture = "zh-Hans";
 				currentDateFormat = "yyyy/MM/dd HH:mm:ss";
-				currentDateFormat2 = "ddMMyyyyHHmmss";
+				currentDateFormat2 = "yyyyMMddHHmmss";
 			}
 			else {
 				currentCulture = "en-US";

@@ -233,7 +233,6 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
@@ -242,6 +241,7 @@ namespace Demo_RFID_UInterface
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
                                     (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
                                 {
+                                    string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
 
                                     tbens2.inputParameters[channel].Timeout = tbens2.outputParameters[channel].Timeout;
@@ -254,7 +254,6 @@ namespace Demo_RFID_UInterface
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
                             }
-                        }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
@@ -275,6 +274,7 @@ namespace Demo_RFID_UInterface
                                     lblCountDXP_1.Text);
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
+                        }
                     }
 
                     else if (hashCommand.ContainsKey(tbens2.inputParameters[channel].ResponseCode))
@@ -377,7 +377,6 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
@@ -386,6 +385,7 @@ namespace Demo_RFID_UInterface
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
                                     (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
                                 {
+                                    string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
 
                                     tbens2.inputParameters[channel].Timeout = tbens2.outputParameters[channel].Timeout;
@@ -397,7 +397,6 @@ namespace Demo_RFID_UInterface
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
                             }
-                        }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
@@ -418,6 +417,7 @@ namespace Demo_RFID_UInterface
                                     lblCountDXP_2.Text);
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
+                        }
                     }
                     else
                     {
@@ -517,7 +517,6 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
@@ -526,6 +525,7 @@ namespace Demo_RFID_UInterface
                                     (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
                                     (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
                                 {
+                                    string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
 
                                     tbens2.inputParameters[channel].Timeout = tbens2.outputParameters[channel].Timeout;
@@ -537,7 +537,6 @@ namespace Demo_RFID_UInterface
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
                             }
-                        }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
                                 if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
@@ -558,6 +557,7 @@ namespace Demo_RFID_UInterface
                                     lblCountDXP_3.Text);
                                     if (log.enableCommand) dataQueue.Enqueue(tbens2.inputParameters[channel]);
                                 }
+                        }
                     }
                     else
                     {

@@ -48,9 +48,9 @@ namespace Demo_RFID_UInterface
                 Settings.Default.SPLIT_IN_POSITION_3 = split_In_3.SplitterDistance;
                 Settings.Default.SPLIT_OUT_POSITION_3 = split_Out_3.SplitterDistance;
 
-                // Saves the current size, including any temporarily minimised or maximised size at
-                // the moment of closing.
-                Settings.Default.MAIN_FORM_SIZE = this.Size;
+                // Saves the normal size; a window closed minimised or maximised keeps the size it
+                // had before.
+                Settings.Default.MAIN_FORM_SIZE = this.WindowState == FormWindowState.Normal ? this.Size : this.RestoreBounds.Size;
 
                 // Column widths are stored as one comma-separated string per grid, for example
                 // widths 60, 80 and 120 become "60,80,120". There is no trailing comma, and a grid

@@ -90,11 +90,12 @@ namespace Demo_RFID_UInterface
         }
 
         /// <summary>
-        /// Listeners get the level name "Info", the same as Info sends.
+        /// Listeners get the level name "Info", the same as Info sends. Dropped unless enableCommand
+        /// is true as well.
         /// </summary>
         public void InfoCommand(object message, Exception ex)
         {
-            if (iEnabled)
+            if (iEnabled && iEnableCommand)
             {
                 log.Info(message, ex);
                 if (LoggingMe != null)

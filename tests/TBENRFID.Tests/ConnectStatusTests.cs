@@ -32,6 +32,8 @@ namespace TBENRFID.Tests
                 Assert.Equal("Connect", s.Get<Button>("btnConnectCommand").Text);
                 Assert.All(tabMain.TabPages.Cast<TabPage>(), p => Assert.False(p.Enabled, p.Name));
                 Assert.Contains("Disconnected.", s.Get<TextBox>("txtAlarm").Text);
+                // the polling worker stops with the link, so a new Connect does not run a second one
+                FormSession.WaitFor(() => s.Get<TextBox>("txtAlarm").Text.Contains("Stop Comm TBEN-S Service"), "polling stopped");
             }
             using (FormSession s = new FormSession(resetSettings: false))
             {

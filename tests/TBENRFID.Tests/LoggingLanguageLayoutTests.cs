@@ -79,9 +79,9 @@ namespace TBENRFID.Tests
             FormSession.WaitFor(() => s.Get<Label>("lblLoopCounter_0").Text == (start + length).ToString(), "answer to " + command);
         }
 
-        private static string[] Records(string pattern)
+        private static string[] Records(string pattern, int channel = 0)
         {
-            string dir = Path.Combine(Home, "Logs_RFID_Data", "Channel_0");
+            string dir = Path.Combine(Home, "Logs_RFID_Data", "Channel_" + channel);
             string[] files = Directory.Exists(dir) ? Directory.GetFiles(dir, pattern) : new string[0];
             return files.Length == 0 ? new string[0] : File.ReadAllLines(files.Single()).Where(l => l.Length > 0).ToArray();
         }
@@ -178,6 +178,27 @@ namespace TBENRFID.Tests
             }
             File.Delete(csv);
             File.Delete(bad);
+        }
+
+        [Fact]
+        public void Logging_OtherChannels_BusyWithoutTagIsRecorded_UnknownErrorCodeStillShown()
+        {
+            string data = Path.Combine(Home, "Logs_RFID_Data");
+            if (Directory.Exists(data)) Directory.Delete(data, true);
+            using (FormSession s = new FormSession())
+            {
+                s.Connect(Device.ModelL5);
+                Options(s, true, true);
+                for (int ch = 1; ch < 4; ch++)
+                {
+                    // the module answers Busy to a Read with no tag in the field
+                    s.Device.Store.Write((ushort)(ch * 76), new ushort[] { 0x8002, 0, 0 });
+                    FormSession.WaitFor(() => Records("Logs_*.jdat", ch).Any(r => r.Contains("\"Busy\":true,")), "busy record " + ch);
+                    // an Error whose code is not in the command table still reaches the lamps and labels
+                    s.Device.Store.Write((ushort)(ch * 76), new ushort[] { 0x4333, 0, 0, 0, 33281 });
+                    FormSession.WaitFor(() => s.Get<Bulb.LedBulb>("ledError_" + ch).On && s.Get<Label>("lblErrorCode_" + ch).Text == "33281", "error lamp " + ch);
+                }
+            }
         }
 
         [Fact]
