@@ -172,8 +172,13 @@ namespace TBENUInterfaceLib
             {
                 if (client.Client != null)
                 {
-                    if (client.Connected)
+                    // A link that dropped no longer reports Connected, but its master and socket
+                    // are still held.
+                    if (client.Connected || tcpConnected)
+                    {
+                        tcpMaster.Dispose();
                         client.Close();
+                    }
                 }
 
                 if (!Functions.IsIPAddress(ipaddr))
@@ -251,7 +256,9 @@ namespace TBENUInterfaceLib
             {
                 if (client != null)
                 {
-                    if (client.Connected)
+                    // A link that dropped still counts as connected, so its workers, master and
+                    // socket are released too.
+                    if (client.Connected || tcpConnected)
                     {
                         // Workers are cancelled before the Modbus master is disposed, and the
                         // sleep gives an in-flight request time to finish.
@@ -360,9 +367,9 @@ namespace TBENUInterfaceLib
             }
             else
             {
-                // logService errors are prefixed "Backgroud service ERROR :", which never starts
-                // with "ERROR :", so they are logged at Info as a plain result.
-                if (e.Result.ToString().IndexOf("ERROR :") == 0)
+                // logService errors are prefixed "Backgroud service ERROR :", so the marker is
+                // looked for anywhere in the result.
+                if (e.Result.ToString().IndexOf("ERROR :") >= 0)
                 {
                     string logMsg = String.Format("{0}", "Log Service " + e.Result);
                     Logging.log.Error(logMsg);

@@ -43,7 +43,7 @@ namespace TBENRFID.Tests
         }
 
         [Fact]
-        public void Connect_BadOrSilentAddress_ShowsErrorAndConnectStillWorks()
+        public void Connect_BadOrSilentAddress_ShowsErrorAndConnectStillWorks_DisconnectAfterLinkDrops()
         {
             using (FormSession s = new FormSession())
             {
@@ -57,6 +57,13 @@ namespace TBENRFID.Tests
                 Assert.Equal("btnConnect", s.Get<Button>("btnConnectCommand").Tag);
                 Assert.False(s.Get<TabControl>("tabMain").TabPages[0].Enabled);
                 s.Connect();
+
+                // the module goes away: Disconnect still closes the link
+                s.Device.Dispose();
+                FormSession.Pump(1000);
+                s.Press("btnConnectCommand");
+                Assert.Equal("btnConnect", s.Get<Button>("btnConnectCommand").Tag);
+                Assert.Contains("Disconnected.", s.Get<TextBox>("txtAlarm").Text);
             }
         }
 
