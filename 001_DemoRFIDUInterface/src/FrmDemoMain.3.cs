@@ -402,7 +402,7 @@ namespace Demo_RFID_UInterface
         {
             // The TBEN-S2 model uses the _0 LED set for outputs 4 to 7. Every other model uses the
             // _1 set for the VAUX pairs and outputs 8 to 15.
-            if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_S2_4DXP))
+            if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_S2_2RFID_4DXP))
             {
                 ledDXPDiag1_0.On = tbens2.digital_Channels.OVERVOLTAGE_VAUX_45;
                 ledDXPDiag2_0.On = tbens2.digital_Channels.OVERVOLTAGE_VAUX_67;
@@ -431,7 +431,7 @@ namespace Demo_RFID_UInterface
 
         private void displayDXPIn()
         {
-            if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_S2_4DXP))
+            if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_S2_2RFID_4DXP))
             {
                 // Rising-edge counter: the LED still shows the previous state, so a count is added
                 // only when the state changed and the new state is true. Example: LED off and
@@ -601,7 +601,7 @@ namespace Demo_RFID_UInterface
                                 tabMain.TabPages.Clear();
                                 tabMain.TabPages.Add(tpChannel0);
                                 tabMain.TabPages.Add(tpChannel1);
-                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_L_4RFID_4DXP))
+                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                                 {
                                     tabMain.TabPages.Add(tpChannel2);
                                     tabMain.TabPages.Add(tpChannel3);
@@ -618,7 +618,7 @@ namespace Demo_RFID_UInterface
                                 // Only the connected model's DXP page is shown. Its rising-edge
                                 // counters restart at "0", which displayDXPIn parses.
                                 tabDXP.TabPages.Clear();
-                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_L_4RFID_4DXP))
+                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                                 {
                                     tabDXP.TabPages.Add(tpDXP_Lx);
                                     lblCountIN8.Text = "0";
@@ -640,7 +640,7 @@ namespace Demo_RFID_UInterface
 
                                 }
 
-                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_L_4RFID_4DXP))
+                                if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                                 {
                                     cmbDXP0.Items.Clear();
                                     cmbDXP1.Items.Clear();
@@ -699,7 +699,7 @@ namespace Demo_RFID_UInterface
                                 {                            
                                     displayControlParameter(0);
                                     displayControlParameter(1);
-                                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.Model_TBEN_L_4RFID_4DXP))
+                                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                                     {
                                         displayControlParameter(2);
                                         displayControlParameter(3);

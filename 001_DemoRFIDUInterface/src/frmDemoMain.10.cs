@@ -51,10 +51,10 @@ namespace Demo_RFID_UInterface
                         if (strcollect != null)
                         {
                             cmbCommand_0.SelectedValue = Convert.ToUInt16(strcollect[0]);
-                            // For WriteMultiData the loop count comes from the module's
+                            // For QUICK_WRITE the loop count comes from the module's
                             // NextLoopCounter rather than the stored value, so the next loop
                             // continues from the device state.
-                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.WriteMultiData)) // 8196 WriteMultiData
+                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.QUICK_WRITE)) // 8196 QUICK_WRITE
                             {
                                 numLoop_0.Value = tbens2.outputParameters[ch].NextLoopCounter;
                             }
@@ -82,7 +82,7 @@ namespace Demo_RFID_UInterface
                     {
                         // Without the option checked, only the command is forced to WriteData.
                         // Every other field keeps whatever the user entered.
-                        cmbCommand_0.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
+                        cmbCommand_0.SelectedValue = (UInt16)COMMAND_CODE.WRITE;// 4
                     }
                     if (sender == btnDirectWrite_0)
                     {
@@ -176,7 +176,7 @@ namespace Demo_RFID_UInterface
                         if (strcollect != null)
                         {
                             cmbCommand_1.SelectedValue = Convert.ToUInt16(strcollect[0]);
-                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.WriteMultiData)) // 8196 WriteMultiData
+                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.QUICK_WRITE)) // 8196 QUICK_WRITE
                             {
                                 numLoop_1.Value = tbens2.outputParameters[ch].NextLoopCounter;
                             }
@@ -200,7 +200,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
+                        cmbCommand_1.SelectedValue = (UInt16)COMMAND_CODE.WRITE;// 4
                     }
                     if (sender == btnDirectWrite_1)
                     {
@@ -276,7 +276,7 @@ namespace Demo_RFID_UInterface
                         if (strcollect != null)
                         {
                             cmbCommand_2.SelectedValue = Convert.ToUInt16(strcollect[0]);
-                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.WriteMultiData)) // 8196 WriteMultiData
+                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.QUICK_WRITE)) // 8196 QUICK_WRITE
                             {
                                 numLoop_2.Value = tbens2.outputParameters[ch].NextLoopCounter;
                             }
@@ -300,7 +300,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
+                        cmbCommand_2.SelectedValue = (UInt16)COMMAND_CODE.WRITE;// 4
                     }
                     if (sender == btnDirectWrite_2)
                     {
@@ -376,7 +376,7 @@ namespace Demo_RFID_UInterface
                         if (strcollect != null)
                         {
                             cmbCommand_3.SelectedValue = Convert.ToUInt16(strcollect[0]);
-                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.WriteMultiData)) // 8196 WriteMultiData
+                            if (Convert.ToUInt16(strcollect[0]) == Convert.ToInt16(COMMAND_CODE.QUICK_WRITE)) // 8196 QUICK_WRITE
                             {
                                 numLoop_3.Value = tbens2.outputParameters[ch].NextLoopCounter;
                             }
@@ -400,7 +400,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = (UInt16)COMMAND_CODE.WriteData;// 4
+                        cmbCommand_3.SelectedValue = (UInt16)COMMAND_CODE.WRITE;// 4
                     }
                     if (sender == btnDirectWrite_3)
                     {

@@ -44,11 +44,11 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_0.SelectedValue = Convert.ToUInt16(sc[0]);
-                            // For CONTINUE_INVENTORY the loop count comes from the device's
+                            // For QUICK_INVENTORY the loop count comes from the device's
                             // NextLoopCounter for this channel, so the stored entry 1 is ignored
                             // for that command. The ushort and short operands are both widened to
                             // int before comparing.
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 // The channel indexes outputParameters directly, so it must be
                                 // within that array's range.
@@ -95,7 +95,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_1.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_1.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -131,7 +131,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_2.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_2.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -167,7 +167,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_3.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_3.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -228,7 +228,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_0.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_0.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -360,7 +360,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_1.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_1.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -465,7 +465,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_2.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_2.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -570,7 +570,7 @@ namespace Demo_RFID_UInterface {
                         if (sc != null)
                         {
                             cmbCommand_3.SelectedValue = Convert.ToUInt16(sc[0]);
-                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CONTINUE_INVENTORY))
+                            if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))
                             {
                                 numLoop_3.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -772,9 +772,9 @@ namespace Demo_RFID_UInterface {
             {
                 this.Invoke((MethodInvoker)(() => //スレッドセーフ
                 {
-                    // Channel 2 parameters are shown only for the BL2 model, checked each time the
+                    // Channel 2 parameters are shown only for TBEN_Lx_4RFID_8DXP, checked each time the
                     // tab changes.
-                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.BL2))
+                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                     {
                         displayControlParameter(2);
                     }
@@ -788,9 +788,9 @@ namespace Demo_RFID_UInterface {
             {
                 this.Invoke((MethodInvoker)(() => //スレッドセーフ
                 {
-                    // Channel 3 parameters are shown only for the BL2 model, checked each time the
+                    // Channel 3 parameters are shown only for TBEN_Lx_4RFID_8DXP, checked each time the
                     // tab changes.
-                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.BL2))
+                    if (tbens2.TBEN_Model == Convert.ToInt32(TBENUInterfaceLib.Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP))
                     {
                         displayControlParameter(3);
                     }

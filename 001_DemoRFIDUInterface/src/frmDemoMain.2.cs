@@ -268,8 +268,8 @@ namespace Demo_RFID_UInterface {
 				this.dtHeadActive[0].Rows[i]["Head"] = string.Format(rm.GetString("dgvHead", ci), (i + 1).ToString());
 				this.dtHeadActive[1].Rows[i]["Head"] = string.Format(rm.GetString("dgvHead", ci), (i + 1).ToString());
 			}
-			// Tables 2 and 3 are only relabelled when TBEN_Model is 0 or CPSA.
-			if(tbens2.TBEN_Model == 0 || tbens2.TBEN_Model == Convert.ToInt32(Enum_UIF.BL_MODEL.CPSA)) {
+			// Tables 2 and 3 are only relabelled when TBEN_Model is 0 or TBEN_Lx_4RFID_8DXP.
+			if(tbens2.TBEN_Model == 0 || tbens2.TBEN_Model == Convert.ToInt32(Enum_UIF.BL_MODEL.TBEN_Lx_4RFID_8DXP)) {
 				for(int i = 0; i < 32; i++) {
 					this.dtHeadActive[2].Rows[i]["Head"] = string.Format(rm.GetString("dgvHead", ci), (i + 1).ToString());
 					this.dtHeadActive[3].Rows[i]["Head"] = string.Format(rm.GetString("dgvHead", ci), (i + 1).ToString());

@@ -57,13 +57,13 @@ namespace Demo_RFID_UInterface
                                 // is PLLSTATUS. The negated chain of != tests is a membership test
                                 // on those six codes, plus PLLSTATUS. Results of any other command
                                 // still change the labels but are never queued.
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
@@ -85,13 +85,13 @@ namespace Demo_RFID_UInterface
                             }
                             else if (tbens2.inputParameters[channel].Busy)
                                 if (!tbens2.inputParameters[channel].TagInDetection)
-                                    if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                        (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                    if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                        (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                        (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                     {
                                         // This branch is reached only for Busy with no tag in
                                         // detection. In that case repeatResponse is cleared rather
@@ -128,21 +128,21 @@ namespace Demo_RFID_UInterface
                             // error log are refreshed. A sent LoopCounter of 0 turns the check
                             // off. oldEventTime was already stored, so the dropped event is not
                             // picked up again later as new data.
-                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG))) ||
-                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))) ||
+                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 if (tbens2.outputParameters[channel].LoopCounter != 0)
                                     if (tbens2.inputParameters[channel].LoopCounter != tbens2.outputParameters[channel].LoopCounter) return;
 
                             if (chkAutomatic[channel] || log.enableCommand)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     // Unlike the Busy branch, a normal result keeps its table text
                                     // in repeatResponse.
@@ -233,13 +233,13 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
@@ -256,13 +256,13 @@ namespace Demo_RFID_UInterface
                             }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = string.Empty;
@@ -286,21 +286,21 @@ namespace Demo_RFID_UInterface
                         // Index 1 is the same as channel in this block. A mismatched LoopCounter
                         // for the multi-fragment and PLLSTATUS codes returns before any LED is
                         // set, and a sent LoopCounter of 0 disables the check.
-                        if (!((tbens2.inputParameters[1].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                        (tbens2.inputParameters[1].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG))) ||
-                        (tbens2.inputParameters[1].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                        if (!((tbens2.inputParameters[1].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                        (tbens2.inputParameters[1].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))) ||
+                        (tbens2.inputParameters[1].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                             if (tbens2.outputParameters[channel].LoopCounter != 0)
                                 if (tbens2.inputParameters[channel].LoopCounter != tbens2.outputParameters[channel].LoopCounter) return;
 
                         if (chkAutomatic[channel] || log.enableCommand)
                         {
-                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                             {
                                 // A normal result keeps its table text in repeatResponse, while
                                 // Busy clears it.
@@ -377,13 +377,13 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
@@ -399,13 +399,13 @@ namespace Demo_RFID_UInterface
                             }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = string.Empty;
@@ -429,21 +429,21 @@ namespace Demo_RFID_UInterface
                             
                             // A mismatched LoopCounter for the multi-fragment and PLLSTATUS codes
                             // returns before the LEDs are set, unless the sent LoopCounter is 0.
-                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG))) ||
-                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))) ||
+                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 if (tbens2.outputParameters[channel].LoopCounter != 0)
                                     if (tbens2.inputParameters[channel].LoopCounter != tbens2.outputParameters[channel].LoopCounter) return;
 
                             if (chkAutomatic[channel] || log.enableCommand)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     repeatResponse[channel] = resp;
 
@@ -517,13 +517,13 @@ namespace Demo_RFID_UInterface
                         {
                             if (tbens2.inputParameters[channel].Error)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = strResp;
@@ -539,13 +539,13 @@ namespace Demo_RFID_UInterface
                             }
                         else if (tbens2.inputParameters[channel].Busy)
                             if (!tbens2.inputParameters[channel].TagInDetection)
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     string strResp = hashCommand[tbens2.inputParameters[channel].ResponseCode].ToString();
                                     repeatResponse[channel] = string.Empty;
@@ -569,21 +569,21 @@ namespace Demo_RFID_UInterface
                             
                             // A mismatched LoopCounter for the multi-fragment and PLLSTATUS codes
                             // returns before the LEDs are set, unless the sent LoopCounter is 0.
-                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG))) ||
-                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                            if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                            (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))) ||
+                            (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 if (tbens2.outputParameters[channel].LoopCounter != 0)
                                     if (tbens2.inputParameters[channel].LoopCounter != tbens2.outputParameters[channel].LoopCounter) return;
 
                             if (chkAutomatic[channel] || log.enableCommand)
                             {
-                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_READ_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_MULTIFRAG)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_WRITE_CONFIRM)) &&
-                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_THRU_TEST))) ||
-                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.C_PLLSTATUS)))
+                                if (!((tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_READ)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.IDLE_MODE)) &&
+                                    (tbens2.inputParameters[channel].ResponseCode != Convert.ToUInt16(Enum_UIF.COMMAND_CODE.INVENTORY))) ||
+                                    (tbens2.inputParameters[channel].ResponseCode == Convert.ToUInt16(Enum_UIF.COMMAND_CODE.QUICK_INVENTORY)))
                                 {
                                     repeatResponse[channel] = resp;
 

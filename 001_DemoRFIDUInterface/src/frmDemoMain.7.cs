@@ -55,7 +55,7 @@ namespace Demo_RFID_UInterface
 
                     // Only the three write codes take data from the grid. Inventory and read
                     // commands leave writeData as the last send on this channel left it.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         // The number of grid rows read is set by the length of writeData, not by
                         // the grid. The grid must have at least that many rows, or Rows[i] throws.
@@ -88,7 +88,7 @@ namespace Demo_RFID_UInterface
                     #region SAVE DATA USER-SETTING
                     // Inventory and multi-tag inventory share one settings slot per channel, so
                     // the one sent last wins.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))))
                     {
                         // The settings indexer throws SettingsPropertyNotFoundException if this
                         // key is not defined in the settings. It throws InvalidCastException if
@@ -126,7 +126,7 @@ namespace Demo_RFID_UInterface
                         // not only on exit.
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_READ))))
                     {
                         // Read and multi-tag read share this slot. The ten entries use the same
                         // order as the inventory slot.
@@ -149,7 +149,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_0"] = valueSave;
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         // The write data goes only to the log as hex. It is not part of the saved
                         // settings, which hold the same ten fields as the other command types.
@@ -207,7 +207,7 @@ namespace Demo_RFID_UInterface
 
                     // The write data for channel 1 comes from its own grid, under the same
                     // row-count rule as channel 0.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         for (int i = 0; i < tbens2.outputParameters[channel].writeData.Length; i++)
                         {
@@ -232,7 +232,7 @@ namespace Demo_RFID_UInterface
                     #region SAVE DATA USER-SETTING
                     // The settings keys for this channel end in _1. Each must exist in the
                     // settings definition.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_INVENTORY_1"];
                         if (valueSave == null)
@@ -256,7 +256,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
 
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_READ))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_1"];
                         if (valueSave == null)
@@ -278,7 +278,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_1"] = valueSave;
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         // The write data is logged as hex only and is not saved in the settings.
                         string writeData = T1Functions.Functions.convertByteArrayToHexString(tbens2.outputParameters[channel].writeData);
@@ -334,7 +334,7 @@ namespace Demo_RFID_UInterface
 
                     // The write data for channel 2 comes from its own grid, under the same
                     // row-count rule.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         for (int i = 0; i < tbens2.outputParameters[channel].writeData.Length; i++)
                         {
@@ -358,7 +358,7 @@ namespace Demo_RFID_UInterface
                     #region SAVE DATA USER-SETTING
                     // The settings keys for this channel end in _2. The order of the entries
                     // matches the other channels.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_INVENTORY_2"];
                         if (valueSave == null)
@@ -381,7 +381,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
 
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_READ))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_2"];
                         if (valueSave == null)
@@ -403,7 +403,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_2"] = valueSave;
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         string writeData = T1Functions.Functions.convertByteArrayToHexString(tbens2.outputParameters[channel].writeData);
                         log.InfoCommand("Channel : " + channel + "; Write data : " + writeData);
@@ -458,7 +458,7 @@ namespace Demo_RFID_UInterface
 
                     // The write data for channel 3 comes from its own grid, under the same
                     // row-count rule.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         for (int i = 0; i < tbens2.outputParameters[channel].writeData.Length; i++)
                         {
@@ -481,7 +481,7 @@ namespace Demo_RFID_UInterface
                     #region SAVE DATA USER-SETTING
                     // The settings keys for this channel end in _3. The order of the entries
                     // matches the other channels.
-                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_INVENTORY_MULTI))))
+                    if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.INVENTORY))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_INVENTORY))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_INVENTORY_3"];
                         if (valueSave == null)
@@ -504,7 +504,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
 
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_READ_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.READ))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_READ))))
                     {
                         StringCollection valueSave = (StringCollection)Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_3"];
                         if (valueSave == null)
@@ -525,7 +525,7 @@ namespace Demo_RFID_UInterface
                         Demo_RFID_UInterface.Properties.Settings.Default["CMD_READ_3"] = valueSave;
                         Demo_RFID_UInterface.Properties.Settings.Default.Save();
                     }
-                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_NOT_TID))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.CODE_WRITE_MULTI))))
+                    else if ((tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITE))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.WRITING_WITH_VALIDATION))) || (tbens2.outputParameters[channel].CommandCode == Convert.ToUInt16((TBENUInterfaceLib.Enum_UIF.COMMAND_CODE.QUICK_WRITE))))
                     {
                         string writeData = T1Functions.Functions.convertByteArrayToHexString(tbens2.outputParameters[channel].writeData);
                         log.InfoCommand("Channel : " + channel + "; Write data : " + writeData);

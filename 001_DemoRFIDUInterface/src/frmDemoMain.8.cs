@@ -246,28 +246,28 @@ namespace Demo_RFID_UInterface
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                     }));
                 }
                 else if (channel == 1)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                     }));
                 }
                 else if (channel == 2)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                     }));
                 }
                 else if (channel == 3)
                 {
                     this.Invoke((MethodInvoker)(() =>
                     {
-                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                     }));
                 }
 
@@ -294,22 +294,22 @@ namespace Demo_RFID_UInterface
                 if (sender == btnDirectIdle_0)
                 {
                     channel = 0;
-                    cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                 }
                 else if (sender == btnDirectIdle_1)
                 {
                     channel = 1;
-                    cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                 }
                 else if (sender == btnDirectIdle_2)
                 {
                     channel = 2;
-                    cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                 }
                 else if (sender == btnDirectIdle_3)
                 {
                     channel = 3;
-                    cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Idle;
+                    cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.IDLE_MODE;
                 }
 
 
@@ -351,9 +351,9 @@ namespace Demo_RFID_UInterface
                                 cmbCommand_0.SelectedValue = Convert.ToUInt16(sc[0]);
                                 // Both sides are converted to integers before comparing, so the
                                 // stored command text and the enum value match numerically.
-                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ReadNext))
+                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                                 {
-                                    // For ReadNext, the loop count comes from the device's
+                                    // For QUICK_READ, the loop count comes from the device's
                                     // NextLoopCounter for this channel instead of the preset, so a
                                     // follow-up read continues where the last one stopped.
                                     numLoop_0.Value = tbens2.outputParameters[0].NextLoopCounter;
@@ -383,7 +383,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_0.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
                 }
                 else if (channel == 1)
@@ -396,7 +396,7 @@ namespace Demo_RFID_UInterface
                             this.Invoke((MethodInvoker)(() =>
                             {
                                 cmbCommand_1.SelectedValue = Convert.ToUInt16(sc[0]);
-                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ReadNext))
+                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                                 {
                                     numLoop_1.Value = tbens2.outputParameters[1].NextLoopCounter;
                                 }
@@ -421,7 +421,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_1.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
                 }
                 else if (channel == 2)
@@ -434,7 +434,7 @@ namespace Demo_RFID_UInterface
                             this.Invoke((MethodInvoker)(() =>
                             {
                                 cmbCommand_2.SelectedValue = Convert.ToUInt16(sc[0]);
-                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ReadNext))
+                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                                 {
                                     numLoop_2.Value = tbens2.outputParameters[2].NextLoopCounter;
                                 }
@@ -459,7 +459,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_2.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
                 }
                 else if (channel == 3)
@@ -472,7 +472,7 @@ namespace Demo_RFID_UInterface
                             this.Invoke((MethodInvoker)(() =>
                             {
                                 cmbCommand_3.SelectedValue = Convert.ToUInt16(sc[0]);
-                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ReadNext))
+                                if (Convert.ToUInt16(sc[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                                 {
                                     numLoop_3.Value = tbens2.outputParameters[3].NextLoopCounter;
                                 }
@@ -497,7 +497,7 @@ namespace Demo_RFID_UInterface
                     }
                     else
                     {
-                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.Read;
+                        cmbCommand_3.SelectedValue = (UInt16)Enum_UIF.COMMAND_CODE.READ;
                     }
                 }
 

@@ -40,7 +40,7 @@ namespace Demo_RFID_UInterface
                         {
                             cmbCommand_0.SelectedValue = Convert.ToUInt16(collection[0]);
                             // 達成コードの時はインターフェイスから受けた次回ループ回数を採用
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_READ))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                             {
                                 numLoop_0.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -181,7 +181,7 @@ namespace Demo_RFID_UInterface
                             cmbCommand_1.SelectedValue = Convert.ToUInt16(collection[0]);
                             // Same ten-entry preset layout and ACHIVE_READ loop rule as channel 0,
                             // read from CMD_READ_1.
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_READ))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                             {
                                 numLoop_1.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -289,7 +289,7 @@ namespace Demo_RFID_UInterface
                             cmbCommand_2.SelectedValue = Convert.ToUInt16(collection[0]);
                             // Same ten-entry preset layout and ACHIVE_READ loop rule as channel 0,
                             // read from CMD_READ_2.
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_READ))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                             {
                                 numLoop_2.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -397,7 +397,7 @@ namespace Demo_RFID_UInterface
                             cmbCommand_3.SelectedValue = Convert.ToUInt16(collection[0]);
                             // Same ten-entry preset layout and ACHIVE_READ loop rule as channel 0,
                             // read from CMD_READ_3.
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_READ))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_READ))
                             {
                                 numLoop_3.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -570,7 +570,7 @@ namespace Demo_RFID_UInterface
                             // Write presets test for ACHIVE_WRITE, not ACHIVE_READ. With that
                             // code, the loop count comes from the interface's last NextLoopCounter
                             // for this channel, and the preset's loop entry is ignored.
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_WRITE))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))
                             {
                                 numLoop_0.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -607,7 +607,7 @@ namespace Demo_RFID_UInterface
                         if (collection != null)
                         {
                             cmbCommand_1.SelectedValue = Convert.ToUInt16(collection[0]);
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_WRITE))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))
                             {
                                 numLoop_1.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -643,7 +643,7 @@ namespace Demo_RFID_UInterface
                         if (collection != null)
                         {
                             cmbCommand_2.SelectedValue = Convert.ToUInt16(collection[0]);
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_WRITE))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))
                             {
                                 numLoop_2.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }
@@ -678,7 +678,7 @@ namespace Demo_RFID_UInterface
                         if (collection != null)
                         {
                             cmbCommand_3.SelectedValue = Convert.ToUInt16(collection[0]);
-                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.ACHIVE_WRITE))
+                            if (Convert.ToUInt16(collection[0]) == Convert.ToInt16(Enum_UIF.COMMAND_CODE.QUICK_WRITE))
                             {
                                 numLoop_3.Value = tbens2.outputParameters[channel].NextLoopCounter;
                             }

@@ -13,10 +13,6 @@ namespace TBENUInterfaceLib
         {
             TBEN_S2_2RFID_4DXP = 1,
             TBEN_Lx_4RFID_8DXP = 2,
-            Model_TBEN_S2_4DXP = TBEN_S2_2RFID_4DXP,
-            Model_TBEN_L_4RFID_4DXP = TBEN_Lx_4RFID_8DXP,
-            BL2 = TBEN_Lx_4RFID_8DXP,
-            CPSA = TBEN_Lx_4RFID_8DXP,
             /// <summary>
             /// Kept above the two TBEN values because initializeConfig creates Digital_Channels
             /// only for models below this one.
@@ -58,28 +54,6 @@ namespace TBENUInterfaceLib
             CONTINOUS_MODE = 0x0010,
             READ_DATA_FROM_BUFFER = 0x0011,
             READ_DATA_FROM_BUFFER_WITH_QUICK = 0x2011,
-            Idle = IDLE_MODE,
-            Read = READ,
-            C_READ = READ,
-            CODE_READ = READ,
-            ReadNext = QUICK_READ,
-            ACHIVE_READ = QUICK_READ,
-            C_READ_MULTIFRAG = QUICK_READ,
-            CODE_READ_MULTI = QUICK_READ,
-            WriteData = WRITE,
-            C_WRITE = WRITE,
-            CODE_WRITE = WRITE,
-            WriteMultiData = QUICK_WRITE,
-            ACHIVE_WRITE = QUICK_WRITE,
-            C_WRITE_MULTIFRAG = QUICK_WRITE,
-            CODE_WRITE_MULTI = QUICK_WRITE,
-            CODE_INVENTORY = INVENTORY,
-            C_THRU_TEST = INVENTORY,
-            CONTINUE_INVENTORY = QUICK_INVENTORY,
-            CODE_INVENTORY_MULTI = QUICK_INVENTORY,
-            C_PLLSTATUS = QUICK_INVENTORY,
-            C_WRITE_CONFIRM = IDLE_MODE,
-            CODE_WRITE_NOT_TID = WRITING_WITH_VALIDATION,
             CONTINOUS_PRESENSE_SENSING_MODE = 0x0020
         }
 
