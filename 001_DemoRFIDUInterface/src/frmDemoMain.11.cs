@@ -677,7 +677,7 @@ namespace Demo_RFID_UInterface {
             // btnBusTP_0 opens channel 0, and each other button opens its own channel.
             if (sender == btnBusTP_0)
             {
-                bool fflg = false;
+                bool found = false;
                 foreach (Form f in Application.OpenForms)
                 {
                     // An existing window is found only by Name "frmBusTP" together with this exact
@@ -685,14 +685,14 @@ namespace Demo_RFID_UInterface {
                     // overwrite FormBusTP[0].
                     if (f.Name == "frmBusTP" && f.Text == "Bus Mode - TP Channel : 0")
                     {
-                        fflg = true;
+                        found = true;
                         f.Show();
                         f.Activate();
                         break;
                     }
                 }
 
-                if (fflg == false)
+                if (found == false)
                 {
                     FormBusTP[0] = new frmBusTP(0);
                     FormBusTP[0].Show();
@@ -705,20 +705,20 @@ namespace Demo_RFID_UInterface {
             else
             {
                 int ch = (sender == btnBusTP_1) ? 1 : (sender == btnBusTP_2) ? 2 : 3;
-                bool fflg = false;
+                bool found = false;
                 foreach (Form f in Application.OpenForms)
                 {
                     // The other channels' lookup uses the same exact-title match as channel 0.
                     if (f.Name == "frmBusTP" && f.Text == "Bus Mode - TP Channel : " + ch)
                     {
-                        fflg = true;
+                        found = true;
                         f.Show();
                         f.Activate();
                         break;
                     }
                 }
 
-                if (fflg == false)
+                if (found == false)
                 {
                     FormBusTP[ch] = new frmBusTP(ch);
                     FormBusTP[ch].Show();

@@ -89,11 +89,11 @@ namespace TBENUInterfaceLib
             model = _model;
             
         }
-        public void convertData(UInt16 dcp_in, UInt16 diagnostic)
+        public void convertData(UInt16 inData, UInt16 diagnostic)
         {
-            if (o_inData != dcp_in)
+            if (o_inData != inData)
             {
-                BitArray a = Functions.convertBitArray(dcp_in);
+                BitArray a = Functions.convertBitArray(inData);
                 IN_DXP4 = a[4];
                 IN_DXP5 = a[5];
                 IN_DXP6 = a[6];
@@ -123,7 +123,7 @@ namespace TBENUInterfaceLib
                         dxp_In[i] = a[i + 8];
                     }
                 }
-                o_inData = dcp_in;
+                o_inData = inData;
                 if (Changed_DXP_In != null) Changed_DXP_In();
             }
             if (o_DiagnosticData != diagnostic)

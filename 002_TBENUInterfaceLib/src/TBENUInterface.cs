@@ -959,15 +959,15 @@ namespace TBENUInterfaceLib
             OperationMode = BitConverter.GetBytes(registers[0])[0];
             TagType = BitConverter.GetBytes(registers[0])[1]; 
             BridgingTime = registers[1];
-            BitArray swordbar = Functions.convertBitArray(registers[2]);
-            HF_MultitagMode = swordbar[4];
-            HF_HeartbeatHead = swordbar[5];
+            BitArray bits = Functions.convertBitArray(registers[2]);
+            HF_MultitagMode = bits[4];
+            HF_HeartbeatHead = bits[5];
             // The RS485 bit is stored inverted, so a set bit means the resistor is off;
             // makeOutputRegister inverts it back.
-            RS485Resister = ! swordbar[6];
-            AutomaticTuning = swordbar[7];
-            DeactivateHFDiagnosicDetuned = swordbar[8];
-            DeactivateDiagnostics = swordbar[15];
+            RS485Resister = ! bits[6];
+            AutomaticTuning = bits[7];
+            DeactivateHFDiagnosicDetuned = bits[8];
+            DeactivateDiagnostics = bits[15];
             CommandRepetitionError = BitConverter.GetBytes(registers[4])[0];
             HF_CommandContinuosMode = BitConverter.GetBytes(registers[4])[1];
             HF_IdleMode = BitConverter.GetBytes(registers[3])[0];
@@ -977,17 +977,17 @@ namespace TBENUInterfaceLib
             HF_AddressContinousMode = Functions.convertUShortToUInt(registers, 6);
             LengthReadData = registers[10];
             LengthWriteData = registers[11];
-            swordbar = Functions.convertBitArray(registers[14]);
+            bits = Functions.convertBitArray(registers[14]);
             for (int i = 0; i < 16; i++)
             {
                 // Registers 14 and 15 hold 32 bus mode flags, the first register giving flags 0 to
                 // 15.
-                HF_BusModeActive[i] = swordbar[i];
+                HF_BusModeActive[i] = bits[i];
             }
-            swordbar = Functions.convertBitArray(registers[15]);
+            bits = Functions.convertBitArray(registers[15]);
             for (int i = 0; i < 16; i++)
             {
-                HF_BusModeActive[i + 16] = swordbar[i];
+                HF_BusModeActive[i + 16] = bits[i];
             }
 
         }
@@ -1000,14 +1000,14 @@ namespace TBENUInterfaceLib
                 registers = new ushort[maxRegisters];
                 registers[0] = Functions.convertWord(OperationMode, TagType);
                 registers[1] = BridgingTime;
-                Boolean[] bool16 = new Boolean[32];
-                bool16[4] = HF_MultitagMode;
-                bool16[5] = HF_HeartbeatHead;
-                bool16[6] = ! RS485Resister;
-                bool16[7] = AutomaticTuning;
-                bool16[8] = DeactivateHFDiagnosicDetuned;
-                bool16[15] = DeactivateDiagnostics;
-                ushort[] temp = Functions.convertBoolToWordArray(bool16);
+                Boolean[] bits = new Boolean[32];
+                bits[4] = HF_MultitagMode;
+                bits[5] = HF_HeartbeatHead;
+                bits[6] = ! RS485Resister;
+                bits[7] = AutomaticTuning;
+                bits[8] = DeactivateHFDiagnosicDetuned;
+                bits[15] = DeactivateDiagnostics;
+                ushort[] temp = Functions.convertBoolToWordArray(bits);
                 registers[2] = temp[0];
                 registers[3] = HF_IdleMode;
                 registers[4] = Functions.convertWord(CommandRepetitionError, HF_CommandContinuosMode);
