@@ -818,8 +818,8 @@ namespace Demo_RFID_UInterface {
                 {
                     // Turning command logging off drops the remembered log and data file names for
                     // all four channels, and every entry becomes null.
-                    logFileName = new string[4];
-                    dataFileName = new string[4];
+                    logFileName = new string[MaxChannels];
+                    dataFileName = new string[MaxChannels];
                 }
             }
             fc.Dispose();

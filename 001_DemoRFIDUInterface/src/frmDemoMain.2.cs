@@ -34,7 +34,7 @@ namespace Demo_RFID_UInterface {
 		/// <summary>
 		/// Slots stay null until Load creates the tables. Index 0 to 3 is the antenna channel.
 		/// </summary>
-		DataTable [] dtHeadActive = new DataTable [4];
+		DataTable [] dtHeadActive = new DataTable [MaxChannels];
 
 		DataTable dtHeadDiag50 = new DataTable("HeadDiag50");
 		DataTable dtHeadDiag51 = new DataTable("HeadDiag51");
@@ -53,8 +53,8 @@ namespace Demo_RFID_UInterface {
 		DataTable dtHeadDiag82 = new DataTable("HeadDiag82");
 		DataTable dtHeadDiag83 = new DataTable("HeadDiag83");
 
-		DataTable [] dtReadData = new DataTable[4];
-		DataTable [] dtWriteData = new DataTable[4];
+		DataTable [] dtReadData = new DataTable[MaxChannels];
+		DataTable [] dtWriteData = new DataTable[MaxChannels];
 
 		DataTable dtCommand_0 = new DataTable("Command_0");
 		DataTable dtCommand_1 = new DataTable("Command_1");
@@ -63,9 +63,9 @@ namespace Demo_RFID_UInterface {
 
 		DataTable dtUHFMemoryArea = new DataTable("UHF_Memory_Area");
 
-		DataTable [] dtRecordData = new DataTable[4];
+		DataTable [] dtRecordData = new DataTable[MaxChannels];
 
-		DataTable [] dtMacroData = new DataTable[4];
+		DataTable [] dtMacroData = new DataTable[MaxChannels];
 
 		DataTable dtLog = new DataTable("Log");
 		#endregion
@@ -82,25 +82,25 @@ namespace Demo_RFID_UInterface {
 		/// <summary>
 		/// Each flag is zeroed in Load.
 		/// </summary>
-		byte [] recordFlag = new byte[4];		// record function flag
+		byte [] recordFlag = new byte[MaxChannels];		// record function flag
 
 		/// <summary>
 		/// All four are reset to false at the end of Load.
 		/// </summary>
-		bool[] firstLoad = new bool[4];		// Anntena 설정 최초상태(read 버튼을 처음 누를때 true)
+		bool[] firstLoad = new bool[MaxChannels];		// Anntena 설정 최초상태(read 버튼을 처음 누를때 true)
 
-		String[] repeatCommand = new String[4];
-		String[] repeatResponse = new String[4];
+		String[] repeatCommand = new String[MaxChannels];
+		String[] repeatResponse = new String[MaxChannels];
 
-		String[] logFileName = new String[4];
-		String[] dataFileName = new String[4];
-		String[] jsonStr = new String[4];
+		String[] logFileName = new String[MaxChannels];
+		String[] dataFileName = new String[MaxChannels];
+		String[] jsonStr = new String[MaxChannels];
 
 
-		long[] logCount = new long[4];				// recordData 파일 index
+		long[] logCount = new long[MaxChannels];				// recordData 파일 index
 		
-		String[] oldEventTime = new String[4];
-		UInt16[] old_Tagcounter = new UInt16[4];
+		String[] oldEventTime = new String[MaxChannels];
+		UInt16[] old_Tagcounter = new UInt16[MaxChannels];
 
 		/// <summary>
 		/// One 128-byte buffer per channel, matching the 128 rows of the read and write tables.
@@ -110,11 +110,11 @@ namespace Demo_RFID_UInterface {
 		byte[] readData2 = new byte[128];
 		byte[] readData3 = new byte[128];
 
-		bool[] chkDXP = new bool[4];
-		bool[] chkAutomatic = new bool[4];
-		bool[] autoLogFlag = new bool[4];
+		bool[] chkDXP = new bool[MaxChannels];
+		bool[] chkAutomatic = new bool[MaxChannels];
+		bool[] autoLogFlag = new bool[MaxChannels];
 
-		frmBusTP[] FormBusTP = new frmBusTP[4];
+		frmBusTP[] FormBusTP = new frmBusTP[MaxChannels];
 
 		bool formLoading = false;
 

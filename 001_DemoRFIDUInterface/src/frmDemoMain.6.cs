@@ -34,7 +34,7 @@ namespace Demo_RFID_UInterface
                 // Controls ending in _0 and tables ending in 0 belong to RFID_CHANNEL_1, and so on
                 // up to _3 and 3 for RFID_CHANNEL_4. A channel matching none of the four changes
                 // nothing.
-                if (channel == (int)ConstClass.Constant.RFID_CHANNEL_1)
+                if (channel == ConstClass.Constant.RFID_CHANNEL_1)
                 {
                     ledDiag1_0.On = tbens2.rfidDiagnostics[channel].OVERVOLTAGE_VAUX;
                     ledDiag2_0.On = tbens2.rfidDiagnostics[channel].PARAMETER_ERROR;
@@ -58,7 +58,7 @@ namespace Demo_RFID_UInterface
                     dtHeadDiag80.AcceptChanges();
 
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_2)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_2)
                 {
                     ledDiag1_1.On = tbens2.rfidDiagnostics[channel].OVERVOLTAGE_VAUX;
                     ledDiag2_1.On = tbens2.rfidDiagnostics[channel].PARAMETER_ERROR;
@@ -78,7 +78,7 @@ namespace Demo_RFID_UInterface
                     dtHeadDiag81.AcceptChanges();
 
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_3)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_3)
                 {
                     ledDiag1_2.On = tbens2.rfidDiagnostics[channel].OVERVOLTAGE_VAUX;
                     ledDiag2_2.On = tbens2.rfidDiagnostics[channel].PARAMETER_ERROR;
@@ -98,7 +98,7 @@ namespace Demo_RFID_UInterface
                     dtHeadDiag82.AcceptChanges();
 
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_4)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_4)
                 {
                     ledDiag1_3.On = tbens2.rfidDiagnostics[channel].OVERVOLTAGE_VAUX;
                     ledDiag2_3.On = tbens2.rfidDiagnostics[channel].PARAMETER_ERROR;
@@ -138,12 +138,12 @@ namespace Demo_RFID_UInterface
                 // below throws, the error is only logged. Controls filled before the failure keep
                 // their new values and the rest keep their old ones.
                 tbens2.readControlParameters(channel);
-                if (channel == (int)ConstClass.Constant.RFID_CHANNEL_1)
+                if (channel == ConstClass.Constant.RFID_CHANNEL_1)
                 {
                     // An index outside the combo's item range throws ArgumentOutOfRangeException,
                     // which ends the refresh for this channel.
-                    cmbOperMode0.SelectedIndex = (int)tbens2.setParameters[channel].OperationMode;
-                    cmbTagType0.SelectedIndex = (int)tbens2.setParameters[channel].TagType;
+                    cmbOperMode0.SelectedIndex = tbens2.setParameters[channel].OperationMode;
+                    cmbTagType0.SelectedIndex = tbens2.setParameters[channel].TagType;
 
                     // NumericUpDown.Value throws when the value lies outside its Minimum to
                     // Maximum range, which skips the remaining controls.
@@ -163,7 +163,7 @@ namespace Demo_RFID_UInterface
                     // a stored 3 shows index 2. A stored 0 gives index -1, which clears the
                     // selection.
                     cmbCommandContinous0.SelectedIndex = tbens2.setParameters[channel].HF_CommandContinuosMode - 1;
-                    cmbIdleMode0.SelectedIndex = (int)tbens2.setParameters[channel].HF_IdleMode;
+                    cmbIdleMode0.SelectedIndex = tbens2.setParameters[channel].HF_IdleMode;
                     numLengthCont0.Value = tbens2.setParameters[channel].HF_LengthContinousMode;
                     numAddressCont0.Value = tbens2.setParameters[channel].HF_AddressContinousMode;
                     // The table's row count bounds the loop, so HF_BusModeActive must have at
@@ -190,11 +190,11 @@ namespace Demo_RFID_UInterface
                         FormBusTP[channel] = null;
                     }
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_2)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_2)
                 {
 
-                    cmbOperMode1.SelectedIndex = (int)tbens2.setParameters[channel].OperationMode;
-                    cmbTagType1.SelectedIndex = (int)tbens2.setParameters[channel].TagType;
+                    cmbOperMode1.SelectedIndex = tbens2.setParameters[channel].OperationMode;
+                    cmbTagType1.SelectedIndex = tbens2.setParameters[channel].TagType;
                     numBypassTime1.Value = tbens2.setParameters[channel].BridgingTime;
                     chkMultiTag1.Checked = tbens2.setParameters[channel].HF_MultitagMode;
                     chkHeartbeat1.Checked = tbens2.setParameters[channel].HF_HeartbeatHead;
@@ -207,7 +207,7 @@ namespace Demo_RFID_UInterface
                     numCommandRetries1.Value = tbens2.setParameters[channel].CommandRepetitionError;
 
                     cmbCommandContinous1.SelectedIndex = tbens2.setParameters[channel].HF_CommandContinuosMode - 1;
-                    cmbIdleMode1.SelectedIndex = (int)tbens2.setParameters[channel].HF_IdleMode;
+                    cmbIdleMode1.SelectedIndex = tbens2.setParameters[channel].HF_IdleMode;
                     numLengthCont1.Value = tbens2.setParameters[channel].HF_LengthContinousMode;
                     numAddressCont1.Value = tbens2.setParameters[channel].HF_AddressContinousMode;
                     for (int i = 0; i < dtHeadActive[channel].Rows.Count; i++)
@@ -226,10 +226,10 @@ namespace Demo_RFID_UInterface
                         FormBusTP[channel] = null;
                     }
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_3)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_3)
                 {
-                    cmbOperMode2.SelectedIndex = (int)tbens2.setParameters[channel].OperationMode;
-                    cmbTagType2.SelectedIndex = (int)tbens2.setParameters[channel].TagType;
+                    cmbOperMode2.SelectedIndex = tbens2.setParameters[channel].OperationMode;
+                    cmbTagType2.SelectedIndex = tbens2.setParameters[channel].TagType;
                     numBypassTime2.Value = tbens2.setParameters[channel].BridgingTime;
                     chkMultiTag2.Checked = tbens2.setParameters[channel].HF_MultitagMode;
                     chkHeartbeat2.Checked = tbens2.setParameters[channel].HF_HeartbeatHead;
@@ -242,7 +242,7 @@ namespace Demo_RFID_UInterface
                     numCommandRetries2.Value = tbens2.setParameters[channel].CommandRepetitionError;
 
                     cmbCommandContinous2.SelectedIndex = tbens2.setParameters[channel].HF_CommandContinuosMode - 1;
-                    cmbIdleMode2.SelectedIndex = (int)tbens2.setParameters[channel].HF_IdleMode;
+                    cmbIdleMode2.SelectedIndex = tbens2.setParameters[channel].HF_IdleMode;
                     numLengthCont2.Value = tbens2.setParameters[channel].HF_LengthContinousMode;
                     numAddressCont2.Value = tbens2.setParameters[channel].HF_AddressContinousMode;
                     for (int i = 0; i < dtHeadActive[channel].Rows.Count; i++)
@@ -261,11 +261,11 @@ namespace Demo_RFID_UInterface
                         FormBusTP[channel] = null;
                     }
                 }
-                else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_4)
+                else if (channel == ConstClass.Constant.RFID_CHANNEL_4)
                 {
 
-                    cmbOperMode3.SelectedIndex = (int)tbens2.setParameters[channel].OperationMode;
-                    cmbTagType3.SelectedIndex = (int)tbens2.setParameters[channel].TagType;
+                    cmbOperMode3.SelectedIndex = tbens2.setParameters[channel].OperationMode;
+                    cmbTagType3.SelectedIndex = tbens2.setParameters[channel].TagType;
                     numBypassTime3.Value = tbens2.setParameters[channel].BridgingTime;
                     chkMultiTag3.Checked = tbens2.setParameters[channel].HF_MultitagMode;
                     chkHeartbeat3.Checked = tbens2.setParameters[channel].HF_HeartbeatHead;
@@ -278,7 +278,7 @@ namespace Demo_RFID_UInterface
                     numCommandRetries3.Value = tbens2.setParameters[channel].CommandRepetitionError;
 
                     cmbCommandContinous3.SelectedIndex = tbens2.setParameters[channel].HF_CommandContinuosMode - 1;
-                    cmbIdleMode3.SelectedIndex = (int)tbens2.setParameters[channel].HF_IdleMode;
+                    cmbIdleMode3.SelectedIndex = tbens2.setParameters[channel].HF_IdleMode;
                     numLengthCont3.Value = tbens2.setParameters[channel].HF_LengthContinousMode;
                     numAddressCont3.Value = tbens2.setParameters[channel].HF_AddressContinousMode;
                     for (int i = 0; i < dtHeadActive[channel].Rows.Count; i++)
@@ -413,15 +413,15 @@ namespace Demo_RFID_UInterface
             int channel = 0;
             if (sender == btnRefresh1)
             {
-                channel = (int)ConstClass.Constant.RFID_CHANNEL_2;
+                channel = ConstClass.Constant.RFID_CHANNEL_2;
             }
             else if (sender == btnRefresh2)
             {
-                channel = (int)ConstClass.Constant.RFID_CHANNEL_3;
+                channel = ConstClass.Constant.RFID_CHANNEL_3;
             }
             else if (sender == btnRefresh3)
             {
-                channel = (int)ConstClass.Constant.RFID_CHANNEL_4;
+                channel = ConstClass.Constant.RFID_CHANNEL_4;
             }
             // Invoke runs the delegate on the thread that owns the form and waits for it. From a
             // Click handler this is already that thread, so the call runs synchronously.
@@ -438,19 +438,19 @@ namespace Demo_RFID_UInterface
             {
                 if (sender == btnSummit0)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_1;
+                    channel = ConstClass.Constant.RFID_CHANNEL_1;
                 }
                 else if (sender == btnSummit1)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_2;
+                    channel = ConstClass.Constant.RFID_CHANNEL_2;
                 }
                 else if (sender == btnSummit2)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_3;
+                    channel = ConstClass.Constant.RFID_CHANNEL_3;
                 }
                 else if (sender == btnSummit3)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_4;
+                    channel = ConstClass.Constant.RFID_CHANNEL_4;
                 }
 
                 // The order matters. Controls are copied into setParameters, then written, then
@@ -476,7 +476,7 @@ namespace Demo_RFID_UInterface
         /// </summary>
         private void updateControlParameters(int channel)
         {
-            if (channel == (int)ConstClass.Constant.RFID_CHANNEL_1)
+            if (channel == ConstClass.Constant.RFID_CHANNEL_1)
             {
                 // The selected index is stored as the numeric mode or tag type, so the combo items
                 // must stay in the same order as those values. With nothing selected, the
@@ -509,7 +509,7 @@ namespace Demo_RFID_UInterface
                     tbens2.setParameters[channel].HF_BusModeActive[i] = (bool)(dtHeadActive[channel].Rows[i]["Activate"]);
                 }
             }
-            else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_2)
+            else if (channel == ConstClass.Constant.RFID_CHANNEL_2)
             {
                 tbens2.setParameters[channel].OperationMode = (byte)(cmbOperMode1.SelectedIndex);
                 tbens2.setParameters[channel].TagType = (byte)(cmbTagType1.SelectedIndex);
@@ -531,7 +531,7 @@ namespace Demo_RFID_UInterface
                     tbens2.setParameters[channel].HF_BusModeActive[i] = (bool)(dtHeadActive[channel].Rows[i]["Activate"]);
                 }
             }
-            else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_3)
+            else if (channel == ConstClass.Constant.RFID_CHANNEL_3)
             {
                 tbens2.setParameters[channel].OperationMode = (byte)(cmbOperMode2.SelectedIndex);
                 tbens2.setParameters[channel].TagType = (byte)(cmbTagType2.SelectedIndex);
@@ -553,7 +553,7 @@ namespace Demo_RFID_UInterface
                     tbens2.setParameters[channel].HF_BusModeActive[i] = (bool)(dtHeadActive[channel].Rows[i]["Activate"]);
                 }
             }
-            else if (channel == (int)ConstClass.Constant.RFID_CHANNEL_4)
+            else if (channel == ConstClass.Constant.RFID_CHANNEL_4)
             {
                 tbens2.setParameters[channel].OperationMode = (byte)(cmbOperMode3.SelectedIndex);
                 tbens2.setParameters[channel].TagType = (byte)(cmbTagType3.SelectedIndex);
@@ -676,22 +676,22 @@ namespace Demo_RFID_UInterface
                 // sendWriteSummit are logged and shown in a message box.
                 if (sender == btnDirectSubmit_0)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_1;
+                    channel = ConstClass.Constant.RFID_CHANNEL_1;
 
                 }
                 else if (sender == btnDirectSubmit_1)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_2;
+                    channel = ConstClass.Constant.RFID_CHANNEL_2;
 
                 }
                 else if (sender == btnDirectSubmit_2)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_3;
+                    channel = ConstClass.Constant.RFID_CHANNEL_3;
 
                 }
                 else if (sender == btnDirectSubmit_3)
                 {
-                    channel = (int)ConstClass.Constant.RFID_CHANNEL_4;
+                    channel = ConstClass.Constant.RFID_CHANNEL_4;
 
                 }
                 sendWriteSummit(channel);

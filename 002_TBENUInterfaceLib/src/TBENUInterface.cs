@@ -770,7 +770,7 @@ namespace TBENUInterfaceLib
                 ushort[] sendRegister;
                 if (setParameters[channel].makeOutputRegister(out sendRegister))
                 {
-                    tcpMaster.WriteMultipleRegisters(slaveID, (ushort)(setParameters[channel].startRegister), sendRegister);
+                    tcpMaster.WriteMultipleRegisters(slaveID, setParameters[channel].startRegister, sendRegister);
                     valid = true;
                 }
             }
