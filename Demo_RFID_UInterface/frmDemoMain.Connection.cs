@@ -787,8 +787,6 @@ namespace Demo_RFID_UInterface
             // this cast throws.
             int mSec = (int)e.Argument;
             string result = "";
-
-            result = "";
             try
             {
                 result = logService(worker, mSec);
@@ -1039,8 +1037,6 @@ namespace Demo_RFID_UInterface
             BackgroundWorker worker = sender as BackgroundWorker;
             int mSec = (int)e.Argument;
             string result = "";
-
-            result = "";
             try
             {
                 result = CommTBENS2(worker, mSec);

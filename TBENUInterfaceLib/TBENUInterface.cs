@@ -278,14 +278,13 @@ namespace TBENUInterfaceLib
             }
         }
 
-        private void startLogService(int inv)
+        private void startLogService(int interval)
         {
             try
             {
                 // A new queue is created on each start, so items left from an earlier session are
                 // dropped.
                 dataQueue = new ConcurrentQueue<InputData>();
-                int interval = inv;
                 // Specify that the BackgroundWorker supports cancelling asynchronous operations.
                 bgLogService = new BackgroundWorker();
                 bgLogService.WorkerSupportsCancellation = true;
@@ -429,11 +428,10 @@ namespace TBENUInterfaceLib
             return "Done"; // return.
         }
 
-        public void startReadModbusTCP(int intv)
+        public void startReadModbusTCP(int interval)
         {
             try
             {
-                int interval = intv;
                 // Specify that the BackgroundWorker supports cancelling asynchronous operations.
                 bgService = new BackgroundWorker();
                 bgService.WorkerSupportsCancellation = true;
@@ -585,7 +583,6 @@ namespace TBENUInterfaceLib
                             dataQueue.Enqueue(newData);
                         }
                         // Diagnostic
-                        temp = null;
                         temp = readingHoldingRegister(startDiag, diagLen);
                         if (temp == null)
                         {
@@ -701,8 +698,7 @@ namespace TBENUInterfaceLib
         {
             try
             {
-                ushort[] temp = tcpMaster.ReadInputRegisters(slaveID, startAddr, len);
-                return temp;
+                return tcpMaster.ReadInputRegisters(slaveID, startAddr, len);
             }
             catch (Exception e)
             {
@@ -715,8 +711,7 @@ namespace TBENUInterfaceLib
         {
             try
             {
-                ushort[] temp = tcpMaster.ReadHoldingRegisters(slaveID, startAddr, len);
-                return temp;
+                return tcpMaster.ReadHoldingRegisters(slaveID, startAddr, len);
             }
             catch (Exception e)
             {
@@ -871,11 +866,11 @@ namespace TBENUInterfaceLib
 
                     // Ranges are checked in order, so codes from 63000 up not matched earlier fall
                     // to the generic head error.
-                    if ((errorCode >= (ushort)45000) && (errorCode <= (ushort)45251)) retMsg = "HF read/write head reports error"; 
-                    else if ((errorCode >= (ushort)53000) && (errorCode <= (ushort)53510))  retMsg = "UHF read/write head reports error";  
-                    else if ((errorCode >= (ushort)61000) && (errorCode <= (ushort)61460))  retMsg = "UHF tag error"; 
-                    else if ((errorCode >= (ushort)61600) && (errorCode <= (ushort)61663))  retMsg = "Manufacturer specific error codes"; 
-                    else if (errorCode >= (ushort)63000) retMsg = "UHF read/write head error"; 
+                    if ((errorCode >= 45000) && (errorCode <= 45251)) retMsg = "HF read/write head reports error"; 
+                    else if ((errorCode >= 53000) && (errorCode <= 53510))  retMsg = "UHF read/write head reports error";  
+                    else if ((errorCode >= 61000) && (errorCode <= 61460))  retMsg = "UHF tag error"; 
+                    else if ((errorCode >= 61600) && (errorCode <= 61663))  retMsg = "Manufacturer specific error codes"; 
+                    else if (errorCode >= 63000) retMsg = "UHF read/write head error"; 
                     else retMsg = "Unkown error"; 
                     break;
             }
