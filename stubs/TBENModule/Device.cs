@@ -1,5 +1,5 @@
 // Stand-in for the TBEN RFID interface module (TBEN-S2-2RFID-4DXP / TBEN-L5-4RFID-8DXP-MP1),
-// a device that cannot be had here. Own code, per shared/STAND-IN.md: a Modbus TCP register map
+// a device that cannot be had here. Own code: a Modbus TCP register map
 // with one simulated HF tag in front of each channel's head. Every answer is computed from what
 // was written and from the tag's state.
 using System;

@@ -10,7 +10,7 @@ using Xunit;
 namespace TBENRFID.Tests
 {
     /// <summary>
-    /// J6 (direct commands and their stored presets) and J7 (write data grid, Copy) on a channel's
+    /// Direct commands and their stored presets, and the write data grid with Copy, on a channel's
     /// Direct page, against the TBEN module stand-in.
     /// </summary>
     public class DirectCommandTests
