@@ -32,7 +32,7 @@ namespace Demo_RFID_UInterface
         {
             this.Text =  this.Text + " Channel : " + channel.ToString();
 
-            int tag = 0;
+            int column = 0;
 
             // 32 lamps in the designer's 8x4 grid, e.g. x = 13 lands in column 5, row 1.
             for(int x=0; x < 32;x++)
@@ -66,14 +66,14 @@ namespace Demo_RFID_UInterface
                 ledTPx_0[x].Dock = DockStyle.Top;
                 p.Controls.Add(label);
                 label.Dock = DockStyle.Top;
-                // tag is the column (x % 8), yPos the row; both must stay within ColumnCount 8 and
+                // column is x % 8, yPos the row; both must stay within ColumnCount 8 and
                 // RowCount 4.
-                tabLayoutTPx_0.Controls.Add(p, tag, yPos);
+                tabLayoutTPx_0.Controls.Add(p, column, yPos);
                 p.Dock = DockStyle.Fill;
-                tag++; 
-                if(tag >= 8)
+                column++; 
+                if(column >= 8)
                 {
-                    tag = 0;
+                    column = 0;
                 }
 
             }

@@ -30,12 +30,12 @@ namespace TBENUInterfaceLib
         {
 
         }
-        public void convertData(ushort registers)
+        public void convertData(ushort register)
         {
-            if (oData != registers)
+            if (oData != register)
             {
                 // BitArray over the little-endian bytes maps bit n to bit n of the register value.
-                byte[] a = BitConverter.GetBytes(registers);
+                byte[] a = BitConverter.GetBytes(register);
                 BitArray b = new BitArray(a);
                 ForceMode_Active_in_DTM = b[14];
                 Undervoltage_V1 = b[9];
@@ -44,7 +44,7 @@ namespace TBENUInterfaceLib
                 Internal_error = b[10];
                 ARGEE_Active = b[1];
 
-                oData = registers;
+                oData = register;
                 if (Changed_Module_Status != null) Changed_Module_Status();
 
             }

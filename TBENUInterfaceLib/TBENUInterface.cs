@@ -637,10 +637,10 @@ namespace TBENUInterfaceLib
             msg = "";
             try
             {
-                ushort[] waddress;
-                if (outputParameters[channel].makeOutputRegister(out waddress))
+                ushort[] registers;
+                if (outputParameters[channel].makeOutputRegister(out registers))
                 {
-                    if (writeMultipleRegister(outputParameters[channel].startRegister, waddress))
+                    if (writeMultipleRegister(outputParameters[channel].startRegister, registers))
                     {
                         errorcode = 0;
                         result = true;
